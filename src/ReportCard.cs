@@ -30,12 +30,17 @@ namespace JalmeNix
         Bitmap[] tabScorecard_RiskInet_Bitmaps = new Bitmap[9];
         Bitmap[] tabScorecard_RiskSurf_Bitmaps = new Bitmap[9];
 
+        /// <summary>
+        /// The one scan worker; UrlTests reports its progress through it.
+        /// </summary>
+        public static BackgroundWorker bgw;
+
         public ReportCard()
         {
             InitializeComponent();
             // The update checker polls the version file on the product website, and StartLoop
             // keeps it running in the background.
-            _sparkle = new AppLimit.NetSparkle.Sparkle(WebPages.JalmeNixWebsite + "versioninfo.xml");
+            _sparkle = new AppLimit.NetSparkle.Sparkle(WebPages.ssl + WebPages.JalmeNixWebsite + "versioninfo.xml");
             _sparkle.StartLoop(true);
 
             this.tabScan_labelScanStatus.Text = "";
@@ -406,6 +411,31 @@ namespace JalmeNix
 
         private void tabWeb_Enter(object sender, EventArgs e)
         {
+        }
+
+        private void TabQuest_Create()
+        {
+            // Filled by the issue "Questionnaire, TallyScores and the Scorecard tab".
+        }
+
+        private void TallyScores()
+        {
+            // Filled by the issue "Questionnaire, TallyScores and the Scorecard tab".
+        }
+
+        private void TabScorecard_Create()
+        {
+            // Filled by the issue "Questionnaire, TallyScores and the Scorecard tab".
+        }
+
+        private void TabRisks_Create()
+        {
+            // Filled by the issue "Risks tab, Stats tab with its history chart...".
+        }
+
+        private void TabRisks_AddContent()
+        {
+            // Filled by the issue "Risks tab, Stats tab with its history chart...".
         }
         private void TabWeb_Create()
         {
