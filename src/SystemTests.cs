@@ -1,12 +1,30 @@
 using System;
+using System.Net;
 
 namespace JalmeNix
 {
     class SystemTests
     {
+        /// <summary>
+        /// Online means the product website answered within a few seconds.
+        /// </summary>
         public static void CheckForInternetConnection()
         {
-            // Filled by the issue "The product website: a setting, its stand-in in stubs/...".
+            try
+            {
+                HttpWebRequest req = (HttpWebRequest)WebRequest.Create(WebPages.ssl + WebPages.JalmeNixWebsite);
+                req.Timeout = 5000;
+                req.Proxy = null;
+                using (WebResponse resp = req.GetResponse())
+                {
+                    Globals.internetConnected = true;
+                }
+            }
+            catch (Exception e)
+            {
+                Globals.internetConnected = false;
+                Globals.outputText.Append("Catch: CheckForInternetConnection: " + e.Message + "\r\n");
+            }
         }
 
         public static string GetRegexFromString(string pattern, string text)

@@ -6,9 +6,13 @@ namespace JalmeNix
     /// </summary>
     static class WebPages
     {
-        public static string ssl = "https";
+        /// <summary>
+        /// The environment variables JALMENIX_SSL and JALMENIX_WEBSITE point the program at
+        /// another website, such as the stand-in of stubs/; unset, the product website is used.
+        /// </summary>
+        public static string ssl = System.Environment.GetEnvironmentVariable("JALMENIX_SSL") ?? "https";
         public static string nonssl = "http";
-        public static string JalmeNixWebsite = "://www.riskcheck.example/";
+        public static string JalmeNixWebsite = System.Environment.GetEnvironmentVariable("JALMENIX_WEBSITE") ?? "://www.riskcheck.example/";
         public static string about = ssl + JalmeNixWebsite + "appAbout.php";
         public static string db8DFile = ssl + JalmeNixWebsite + "JalmeNix8-D";
         public static string dbVersion = ssl + JalmeNixWebsite + "JalmeNix8-Dver";
