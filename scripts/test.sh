@@ -4,7 +4,11 @@ source "$(dirname "$0")/common.sh"
 build tests/Tests.csproj
 build stubs/Website/Website.csproj
 start_display
-export HOME=$(mktemp -d)
+# A HOME alone in its parent folder: run as root, the scan reads the profiles beside it too.
+TEST_ROOT=$(mktemp -d)
+trap 'for p in "${PIDS[@]}"; do kill "$p" 2>/dev/null || true; done; rm -rf "$TEST_ROOT"' EXIT
+export HOME="$TEST_ROOT/home"
+mkdir -p "$HOME"
 export MONO_REGISTRY_PATH="$HOME/registry"
 prepare_data_folder
 start_website

@@ -36,7 +36,8 @@ namespace JalmeNix.Tests
 
         public void Click(string button)
         {
-            Get<Button>(button).PerformClick();
+            // PerformClick does nothing for a button on a tab that is not shown.
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Button>(button), new object[] { EventArgs.Empty });
             Application.DoEvents();
         }
 
@@ -50,12 +51,12 @@ namespace JalmeNix.Tests
         {
             Click("tabScan_buttonStart");
             Stopwatch watch = Stopwatch.StartNew();
-            while (!Globals.scanComplete && watch.Elapsed < TimeSpan.FromMinutes(2))
+            while (!Globals.scanComplete && watch.Elapsed < TimeSpan.FromSeconds(30))
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
-            Assert.True(Globals.scanComplete, "the scan did not complete: " + Globals.outputText);
+            Assert.True(Globals.scanComplete, "the scan did not complete: " + ProgramState.percentTime + " " + Get<TextBox>("tabScan_textBox1").Text + Globals.outputText);
         }
 
         public void Dispose()

@@ -1,0 +1,51 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+
+namespace JalmeNix.Tests
+{
+    /// <summary>
+    /// Browser history files of the test's own HOME, in the places and schemas the browsers use.
+    /// </summary>
+    static class Browsers
+    {
+        public static void Chrome(string url, DateTime visit)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Google", "Chrome", "User Data", "Default");
+            Write(Path.Combine(dir, "History"), "CREATE TABLE urls (id INTEGER PRIMARY KEY, url LONGVARCHAR, last_visit_time INTEGER NOT NULL)",
+                "INSERT INTO urls (url, last_visit_time) VALUES (@url, @time)", url, (long)(visit - Globals.epochChrome).TotalSeconds * 1000000);
+        }
+
+        public static void Firefox(string url, DateTime visit)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Mozilla", "Firefox", "Profiles", "test.default");
+            Write(Path.Combine(dir, "places.sqlite"), "CREATE TABLE moz_places (id INTEGER PRIMARY KEY, url LONGVARCHAR); CREATE TABLE moz_historyvisits (id INTEGER PRIMARY KEY, place_id INTEGER, visit_date INTEGER)",
+                "INSERT INTO moz_places (id, url) VALUES (1, @url); INSERT INTO moz_historyvisits (place_id, visit_date) VALUES (1, @time)", url, (long)(visit - Globals.epochDate).TotalSeconds * 1000000);
+        }
+
+        static void Write(string file, string schema, string insert, string url, long time)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.Delete(file);
+            using (SQLiteConnection cn = new SQLiteConnection("data source = " + file))
+            {
+                cn.Open();
+                new SQLiteCommand(schema, cn).ExecuteNonQuery();
+                SQLiteCommand cmd = new SQLiteCommand(insert, cn);
+                cmd.Parameters.AddWithValue("@url", url);
+                cmd.Parameters.AddWithValue("@time", time);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static void Clear()
+        {
+            foreach (string dir in new[] { Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Google"),
+                Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Mozilla") })
+            {
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+            }
+        }
+    }
+}

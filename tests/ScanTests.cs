@@ -1,0 +1,29 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace JalmeNix.Tests
+{
+    public class ScanTests
+    {
+        [Fact]
+        public void AScanFindsTheRiskyDomainsOfTheBrowserHistory()
+        {
+            Browsers.Clear();
+            Browsers.Chrome("http://malware-host.example/page", new DateTime(2012, 5, 1));
+            Browsers.Firefox("https://www.bad-ads.example/x", new DateTime(2011, 6, 1));
+            using (Window w = new Window())
+            {
+                w.Scan();
+                Assert.Contains(Globals.riskyDomains, d => d.StartsWith("1,malware-host.example,20120501,"));
+                Assert.Contains(Globals.riskyDomains, d => d.StartsWith("0,bad-ads.example,20110601,"));
+                Assert.Equal(2, Risk.countRiskyDomains);
+                DataGridView web = w.Get<DataGridView>("tabWeb_DataGridView1");
+                Assert.Equal(3, web.Rows.Count);
+                Assert.Equal(1, FileLists.chromeHistFileList.Count);
+                Assert.Equal(1, FileLists.firefoxHistFileList.Count);
+            }
+        }
+    }
+}
