@@ -13,7 +13,7 @@ namespace JalmeNix.Tests
             Browsers.Clear();
             Browsers.Chrome("http://malware-host.example/page", new DateTime(2012, 5, 1));
             Browsers.Firefox("https://www.bad-ads.example/x", new DateTime(2011, 6, 1));
-            using (Window w = new Window())
+            Window.Run(w =>
             {
                 w.Scan();
                 Assert.Contains(Globals.riskyDomains, d => d.StartsWith("1,malware-host.example,20120501,"));
@@ -23,7 +23,7 @@ namespace JalmeNix.Tests
                 Assert.Equal(3, web.Rows.Count);
                 Assert.Equal(1, FileLists.chromeHistFileList.Count);
                 Assert.Equal(1, FileLists.firefoxHistFileList.Count);
-            }
+            });
         }
     }
 }

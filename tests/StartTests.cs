@@ -9,12 +9,12 @@ namespace JalmeNix.Tests
         public void WithoutLicenceTheWindowOpensOnTheFaqTab()
         {
             File.Delete(Globals.parmFile);
-            using (Window w = new Window())
+            Window.Run(w =>
             {
                 Assert.Equal(5, w.Tab);
                 Assert.Equal("JalmeNix  -  Peace of Mind for the Digital World", w.Form.Text);
                 Assert.True(Globals.internetConnected, Globals.outputText.ToString());
-            }
+            });
         }
     }
 }

@@ -18,9 +18,17 @@ namespace JalmeNix.Tests
         public Window()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            // A new window is a new start of the program, which begins with no scan started.
+            Globals.scanStarted = false;
             Form = new ReportCard();
             Form.Show();
             Application.DoEvents();
+        }
+
+        public static void Run(Action<Window> test)
+        {
+            using (Window w = new Window())
+                test(w);
         }
 
         public T Get<T>(string name)
