@@ -107,6 +107,7 @@ namespace JalmeNix
         /// </summary>
         public static void TestFirewall()
         {
+            Risk_FirewallEnabled.verified = Risk_FirewallEnabled.active = false;
             try
             {
                 Type fwType = Type.GetTypeFromProgID("HNetCfg.FwMgr");
@@ -128,6 +129,7 @@ namespace JalmeNix
 
         public static void TestAntiVirus()
         {
+            Risk_AntiVirusEnabled.verified = Risk_AntiVirusEnabled.active = false;
             try
             {
                 if (ListHas(GetRunningServices(), AVServices.names)
@@ -146,6 +148,7 @@ namespace JalmeNix
         public static void TestSecurityCenter()
         {
             List<string> services = GetRunningServices();
+            Risk_WindowsSecurityCenterEnabled.verified = Risk_WindowsSecurityCenterEnabled.active = false;
             if (services != null)
             {
                 Risk_WindowsSecurityCenterEnabled.verified = true;
@@ -178,6 +181,8 @@ namespace JalmeNix
         /// </summary>
         public static void TestRegistrySettings()
         {
+            Risk_UacEnabled.verified = Risk_ScreenLock.verified = Risk_ScreenLock20Min.verified = false;
+            Risk_LMHashEnabled.verified = Risk_OpenShares.verified = false;
             try
             {
                 object lua = ReadValue(Registry.LocalMachine, @"SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\System", "EnableLUA");
@@ -340,6 +345,8 @@ namespace JalmeNix
         {
             try
             {
+                Risk_PasswordPC8Required.verified = Risk_PasswordPCCurrentUser.verified = false;
+                Risk_PasswordPCLogon.verified = Risk_AllUsersAdmin.verified = false;
                 if (RegExMasks.netCommand.Count == 0)
                 {
                     RegExMasks.netCommand.Add(@"Minimum password length[^\r\n]*?\s([0-9]+)\s*$");
@@ -413,6 +420,8 @@ namespace JalmeNix
 
         private static void TestCacls(string folder, Action<bool> everyoneVerified, Action<bool> everyoneActive, Action<bool> usersVerified, Action<bool> usersActive)
         {
+            everyoneVerified(false);
+            usersVerified(false);
             try
             {
                 // A quoted path ending in a backslash would escape its closing quote.

@@ -84,6 +84,8 @@ esac
             {
                 try
                 {
+                    for (int i = 0; i < 50 && Process.GetProcessesByName("zlclient").Length == 0; i++)
+                        System.Threading.Thread.Sleep(20);
                     SystemTests.TestFirewall();
                     Assert.True(Risk_FirewallEnabled.verified);
                     Assert.True(Risk_FirewallEnabled.active);
