@@ -231,6 +231,7 @@ namespace JalmeNix
                 // 25-entry cut of riskyDomains.
                 TallyScores();
                 SQLTasks.GetStatHistory();
+                SQLTasks.WriteStatHistoryDB();
 
                 Globals.outputText.Append("Risk.countriskyDomains: " + Risk.countRiskyDomains + "\r\n");
                 Globals.outputText.Append("Risk.countDBDomains: " + Risk.countDBDomains + "\r\n");
@@ -367,6 +368,7 @@ namespace JalmeNix
                 Globals.allDomainGuids.Clear();
                 Globals.allDomains.Clear();
                 Globals.riskyDomains.Clear();
+                Risk.countRiskyDomains = 0;
                 Globals.outputText.Clear();
                 Globals.scanStarted = true;
                 Globals.scanComplete = false;
@@ -413,30 +415,433 @@ namespace JalmeNix
         {
         }
 
+        // Questionnaire answers, kept on the UI thread for TallyScores: the value of the data
+        // on the PC and on the Internet, and the knowledge track bar (1 to 5).
+        int questPCData = 0;
+        int questInetData = 0;
+        int questKnowledge = 1;
+
+        // The bands of the last tally (0 low, 1 medium, 2 high), drawn by TabScorecard_Create.
+        int bandOverall, bandPCData, bandPCRisks, bandInetData, bandInetRisks, bandSurf;
+
         private void TabQuest_Create()
         {
-            // Filled by the issue "Questionnaire, TallyScores and the Scorecard tab".
+            foreach (GroupBox g in new[] { tabQuest_groupBox0, tabQuest_groupBox1, tabQuest_groupBox2, tabQuest_groupBox3, tabQuest_groupBox4 })
+            {
+                foreach (Control c in g.Controls)
+                {
+                    if (c is CheckBox)
+                        ((CheckBox)c).CheckedChanged += new EventHandler(TabQuest_Answer);
+                }
+            }
+            tabQuest_trackBar1.Minimum = 1;
+            tabQuest_trackBar1.Maximum = 5;
+            tabQuest_trackBar1.ValueChanged += new EventHandler(TabQuest_Answer);
+            TabQuest_Answer(null, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// The answers set the questionnaire's checks, Questions, and the value of the data that
+        /// TallyScores weighs.
+        /// </summary>
+        private void TabQuest_Answer(object sender, EventArgs e)
+        {
+            Risk_PasswordPC8.active = cbPasswordPC8.Checked;
+            Risk_PasswordPCSpecial.active = cbPasswordPCSpecial.Checked;
+            Risk_PasswordEmail8.active = cbPasswordEmail8.Checked;
+            Risk_PasswordEmailSpecial.active = cbPasswordEmailSpecial.Checked;
+            Risk_PasswordUnique.active = cbPasswordUnique.Checked;
+            // An online backup service keeps the copy away from home.
+            Risk_DataBackup.active = cbDataBackup.Checked || cbDataBackupOnline.Checked;
+            Risk_DataBackupOffsite.active = cbDataBackupOffsite.Checked || cbDataBackupOnline.Checked;
+            Risk_PeopleUsePC.active = !(cbPCUserPartner.Checked || cbPCUserKids.Checked || cbPCUserOther.Checked);
+            questKnowledge = tabQuest_trackBar1.Value;
+            Risk_Knowledge.active = questKnowledge > 1;
+
+            Questions.useFinBroker = cbInetStock.Checked;
+            Questions.useFinMutualFunds = cbMutualFunds.Checked;
+            Questions.useFinBank = cbInetBank.Checked;
+            Questions.useFinCC = cbInetCreditCard.Checked;
+            Questions.useFinSmBiz = cbInetBusinessWebsite.Checked;
+            Questions.useEmail = cbInetEmail.Checked;
+            Questions.useSocial = cbInetSocial.Checked;
+            Questions.useRec = cbInetGeneral.Checked || cbInetGames.Checked;
+            Questions.dataFin = cbPCFinancial.Checked || cbPCTax.Checked;
+
+            questPCData = (cbPCFinancial.Checked ? 100 : 0) + (cbPCTax.Checked ? 100 : 0) + (cbPCBusiness.Checked ? 50 : 0)
+                + (cbPCCritical.Checked ? 50 : 0) + (cbPCImportantData.Checked ? 10 : 0);
+            questInetData = (cbInetGeneral.Checked ? 10 : 0) + (cbInetEmail.Checked ? 10 : 0) + (cbInetBank.Checked ? 100 : 0)
+                + (cbInetStock.Checked ? 100 : 0) + (cbMutualFunds.Checked ? 50 : 0) + (cbInetCreditCard.Checked ? 100 : 0)
+                + (cbInetBusinessWebsite.Checked ? 50 : 0) + (cbInetSocial.Checked ? 10 : 0) + (cbInetGames.Checked ? 10 : 0);
+        }
+
+        /// <summary>
+        /// One scanner check, read from its Risk_ class.
+        /// </summary>
+        private class RiskCheck
+        {
+            public bool active, verified, ignore, riskPC, riskInet;
+            public string trueText, falseText, link;
+            public int score;
+        }
+
+        private static List<RiskCheck> GetRiskChecks()
+        {
+            return typeof(ReportCard).Assembly.GetTypes().Where(t => t.Name.StartsWith("Risk_")).Select(t => new RiskCheck
+            {
+                active = (bool)t.GetField("active").GetValue(null),
+                verified = (bool)t.GetField("verified").GetValue(null),
+                ignore = (bool)t.GetField("ignore").GetValue(null),
+                riskPC = (bool)t.GetField("riskPC").GetValue(null),
+                riskInet = (bool)t.GetField("riskInet").GetValue(null),
+                trueText = (string)t.GetField("trueText").GetValue(null),
+                falseText = (string)t.GetField("falseText").GetValue(null),
+                link = (string)t.GetField("link").GetValue(null),
+                score = Convert.ToInt32(t.GetField("score").GetValue(null))
+            }).ToList();
+        }
+
+        /// <summary>
+        /// 0 below low, 1 below high, else 2.
+        /// </summary>
+        private static int Band(int value, int low, int high)
+        {
+            return value < low ? 0 : value < high ? 1 : 2;
+        }
+
+        /// <summary>
+        /// Risks are the weights of the verified, not ignored checks that failed. The data values
+        /// start at 1 and multiply their risks; risky websites count as Internet risks.
+        /// </summary>
         private void TallyScores()
         {
-            // Filled by the issue "Questionnaire, TallyScores and the Scorecard tab".
+            RiskScore.scorePCData = 1 + questPCData;
+            RiskScore.scoreInetData = 1 + questInetData;
+            RiskScore.scorePCRisks = 0;
+            RiskScore.scoreInetRisks = 0;
+            foreach (RiskCheck c in GetRiskChecks())
+            {
+                if (c.verified && !c.ignore && !c.active)
+                {
+                    if (c.riskPC)
+                        RiskScore.scorePCRisks += c.score;
+                    if (c.riskInet)
+                        RiskScore.scoreInetRisks += c.score;
+                }
+            }
+            RiskScore.scoreRiskyDomains = 0;
+            TallyWebScore();
+            RiskScore.scoreOverall = RiskScore.scorePCData * RiskScore.scorePCRisks
+                + RiskScore.scoreInetData * (RiskScore.scoreInetRisks + RiskScore.scoreRiskyDomains);
+
+            if (Globals.internetConnected)
+            {
+                LicenseCheck.GetWebOverallScore();
+            }
+            bandOverall = RiskScore.scoreOverall <= RiskScore.scoreGreen ? 0 : RiskScore.scoreOverall <= RiskScore.scoreYellow ? 1 : 2;
+            bandPCData = Band(RiskScore.scorePCData, 50, 200);
+            bandInetData = Band(RiskScore.scoreInetData, 50, 200);
+            bandPCRisks = Band(RiskScore.scorePCRisks, 100, 300);
+            bandInetRisks = Band(RiskScore.scoreInetRisks, 100, 300);
+            bandSurf = Band(RiskScore.scoreRiskyDomains, 9, 999);
+
+            // The lists run from the worst case to the best, and descPC / descInet from the
+            // highest data value down, three risk bands each.
+            RiskScore.descOverallOut = RiskScore.descOverall[2 - bandOverall];
+            RiskScore.descPCOut = RiskScore.descPC[(2 - bandPCData) * 3 + bandPCRisks];
+            RiskScore.descInetOut = RiskScore.descInet[(2 - bandInetData) * 3 + bandInetRisks];
+            RiskScore.descSurfOut = RiskScore.descSurf[2 - bandSurf];
+            RiskScore.descBackupOut = Risk_DataBackup.active ? "" : RiskScore.descBackup[2 - bandOverall];
+            RiskScore.descBackupOffsiteOut = !Risk_DataBackup.active || Risk_DataBackupOffsite.active ? ""
+                : RiskScore.descBackupOffsite[bandOverall == 0 ? 1 : 0];
+            RiskScore.descPeopleOut = Risk_PeopleUsePC.active ? ""
+                : RiskScore.descPeople[Math.Max(bandPCData, bandInetData) == 2 ? 0 : 1];
+            if (bandOverall == 2 && questKnowledge >= 4)
+                RiskScore.descKnowledgeOut = RiskScore.descKnowledgeRed[questKnowledge - 4];
+            else if (bandOverall == 1 && questKnowledge >= 3)
+                RiskScore.descKnowledgeOut = RiskScore.descKnowledgeYellow[questKnowledge - 3];
+            else
+                RiskScore.descKnowledgeOut = RiskScore.descKnowledgeGreen[questKnowledge - 1];
         }
+
+        private static readonly string[] bandNames = { "Low", "Medium", "High" };
+        private static readonly Color[] bandColors = { Color.LimeGreen, Color.Gold, Color.Red };
 
         private void TabScorecard_Create()
         {
-            // Filled by the issue "Questionnaire, TallyScores and the Scorecard tab".
+            tabScorecard_labelRiskScore.Text = RiskScore.scoreOverall.ToString("N0");
+            tabScorecard_labelScoreText.Text = new[] { "GREEN", "YELLOW", "RED" }[bandOverall];
+            tabScorecard_panelOverall.BackColor = bandColors[bandOverall];
+            tabScorecard_labelOverallLow.Text = "Low: up to " + RiskScore.scoreGreen.ToString("N0");
+            tabScorecard_labelOverallMedium.Text = "Medium: up to " + RiskScore.scoreYellow.ToString("N0");
+            tabScorecard_labelOverallHigh.Text = "High: above " + RiskScore.scoreYellow.ToString("N0");
+            Label[] overall = { tabScorecard_labelOverallLow, tabScorecard_labelOverallMedium, tabScorecard_labelOverallHigh };
+            for (int i = 0; i < 3; i++)
+                overall[i].Font = new Font(overall[i].Font, i == bandOverall ? FontStyle.Bold : FontStyle.Regular);
+
+            DrawRating(tabScorecard_dataGridViewPC, tabScorecard_RiskPC_Bitmaps, bandPCData, bandPCRisks);
+            DrawRating(tabScorecard_dataGridViewInet, tabScorecard_RiskInet_Bitmaps, bandInetData, bandInetRisks);
+            DrawRating(tabScorecard_dataGridViewSurf, tabScorecard_RiskSurf_Bitmaps, bandInetData, bandSurf);
+            tabScorecard_labelPCStarText.Text = "Your PC: " + bandNames[bandPCData] + " data value, " + bandNames[bandPCRisks] + " risk";
+            tabScorecard_labelInetStarText.Text = "You: " + bandNames[bandInetData] + " data value, " + bandNames[bandInetRisks] + " risk";
+            tabScorecard_labelSurfStarText.Text = "You: " + bandNames[bandInetData] + " data value, " + bandNames[bandSurf] + " risk";
+
+            tabScorecard_richTextBoxReport.Text = RiskScore.descOverallOut + RiskScore.descPCOut + RiskScore.descInetOut + RiskScore.descSurfOut
+                + RiskScore.descBackupOut + RiskScore.descBackupOffsiteOut + RiskScore.descPeopleOut + RiskScore.descKnowledgeOut;
+        }
+
+        /// <summary>
+        /// A 3x3 grid: rows from high data value down, columns from low risk up, each cell
+        /// coloured by the two bands together; the star marks the user's cell.
+        /// </summary>
+        private void DrawRating(DataGridView grid, Bitmap[] bitmaps, int dataBand, int riskBand)
+        {
+            grid.Rows.Clear();
+            grid.Columns.Clear();
+            for (int c = 0; c < 3; c++)
+            {
+                grid.Columns.Add(new DataGridViewImageColumn());
+                grid.Columns[c].Width = 56;
+            }
+            for (int r = 0; r < 3; r++)
+            {
+                object[] row = new object[3];
+                for (int c = 0; c < 3; c++)
+                {
+                    int i = r * 3 + c;
+                    bitmaps[i] = new Bitmap(56, 42);
+                    using (Graphics g = Graphics.FromImage(bitmaps[i]))
+                    {
+                        g.Clear(bandColors[Math.Min(2, Math.Max(0, (2 - r) + c - 1))]);
+                        if (2 - r == dataBand && c == riskBand)
+                            g.DrawString("*", new Font("Verdana", 20, FontStyle.Bold), Brushes.Black, new Point(16, 4));
+                    }
+                    row[c] = bitmaps[i];
+                }
+                grid.Rows.Add(row);
+                grid.Rows[r].Height = 42;
+            }
         }
 
         private void TabRisks_Create()
         {
-            // Filled by the issue "Risks tab, Stats tab with its history chart...".
+            foreach (DataTable t in new[] { RiskGrids.critical, RiskGrids.major, RiskGrids.best, RiskGrids.gray })
+            {
+                if (t.Columns.Count == 0)
+                    t.Columns.Add("Risk");
+            }
+            tabRisks_dataGridView_criticalRisks.DataSource = RiskGrids.critical;
+            tabRisks_dataGridView_majorRisks.DataSource = RiskGrids.major;
+            tabRisks_dataGridView_bestControls.DataSource = RiskGrids.best;
+            tabRisks_dataGridView_grayControls.DataSource = RiskGrids.gray;
+            tabRisks_dataGridView_criticalRisks.CellClick += (s, e) => OpenLink(RiskLinks.critical, e.RowIndex);
+            tabRisks_dataGridView_majorRisks.CellClick += (s, e) => OpenLink(RiskLinks.major, e.RowIndex);
+            tabRisks_dataGridView_bestControls.CellClick += (s, e) => OpenLink(RiskLinks.best, e.RowIndex);
+            tabRisks_dataGridView_grayControls.CellClick += (s, e) => OpenLink(RiskLinks.gray, e.RowIndex);
         }
 
+        /// <summary>
+        /// Critical: the verified checks that failed and weigh 100; major: those that failed and
+        /// weigh less; best: the verified checks that passed; gray: the unverified ones. An
+        /// ignored check stands nowhere. Each row's link stands at its index in RiskLinks.
+        /// </summary>
         private void TabRisks_AddContent()
         {
-            // Filled by the issue "Risks tab, Stats tab with its history chart...".
+            RiskGrids.critical.Rows.Clear();
+            RiskGrids.major.Rows.Clear();
+            RiskGrids.best.Rows.Clear();
+            RiskGrids.gray.Rows.Clear();
+            RiskLinks.critical.Clear();
+            RiskLinks.major.Clear();
+            RiskLinks.best.Clear();
+            RiskLinks.gray.Clear();
+            foreach (RiskCheck c in GetRiskChecks())
+            {
+                if (c.ignore)
+                    continue;
+                if (!c.verified)
+                {
+                    RiskGrids.gray.Rows.Add(c.trueText);
+                    RiskLinks.gray.Add(c.link);
+                }
+                else if (c.active)
+                {
+                    RiskGrids.best.Rows.Add(c.trueText);
+                    RiskLinks.best.Add(c.link);
+                }
+                else if (c.score >= 100)
+                {
+                    RiskGrids.critical.Rows.Add(c.falseText);
+                    RiskLinks.critical.Add(c.link);
+                }
+                else
+                {
+                    RiskGrids.major.Rows.Add(c.falseText);
+                    RiskLinks.major.Add(c.link);
+                }
+            }
         }
+
+        /// <summary>
+        /// Opens a row's link in the system's browser.
+        /// </summary>
+        private void OpenLink(List<string> links, int row)
+        {
+            try
+            {
+                if (row >= 0 && row < links.Count)
+                    System.Diagnostics.Process.Start(links[row]);
+            }
+            catch (Exception ex)
+            {
+                Globals.outputText.Append("Catch: OpenLink: " + ex.Message + "\r\n");
+            }
+        }
+
+        // Row 0 is the timeline; a listed site's row is its index in RiskLinks.web plus one.
+        private void tabWeb_DataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (Globals.validDBLicense)
+                OpenLink(RiskLinks.web, e.RowIndex - 1);
+        }
+
+        private void tabStats_Enter(object sender, EventArgs e)
+        {
+            tabStats_textBoxVisited.Text = Risk.countSystemDomains.ToString();
+            tabStats_textBoxDB.Text = Risk.countDBDomains.ToString();
+            tabStats_textBoxMatch.Text = Risk.countRiskyDomains.ToString();
+            tabStats_textBoxOldest.Text = Risk.domainDateFirst.ToString("yyyy-MM-dd");
+            tabStats_textBoxRecent.Text = Risk.domainDateLast.ToString("yyyy-MM-dd");
+            tabStats_textBoxScanTestCount.Text = Risk.countScanTests.ToString();
+            tabStats_textBoxOverall.Text = RiskScore.scoreOverall.ToString();
+            tabStats_textBoxSurf.Text = RiskScore.scoreRiskyDomains.ToString();
+            tabStats_textBoxInet.Text = RiskScore.scoreInetRisks.ToString();
+            tabStats_textBoxInetData.Text = RiskScore.scoreInetData.ToString();
+            tabStats_textBoxPC.Text = RiskScore.scorePCRisks.ToString();
+            tabStats_textBoxPCData.Text = RiskScore.scorePCData.ToString();
+
+            // The history that a completed scan kept, this scan's score included.
+            if (Globals.scanComplete)
+                SQLTasks.GetStatHistory();
+            var overall = tabStats_chartOverall.Series["Overall"];
+            overall.Points.Clear();
+            for (int i = 0; i < Globals.statDates.Count; i++)
+                overall.Points.AddXY(Globals.statDates[i], Globals.statScores[i]);
+        }
+
+        private void tabStats_buttonCompare_Click(object sender, EventArgs e)
+        {
+            Globals.compareClicked = true;
+            int logged = Globals.outputText.Length;
+            LicenseCheck.PostScoresToWeb();
+            LicenseCheck.GetWebScores();
+            string log = Globals.outputText.ToString(logged, Globals.outputText.Length - logged);
+            tabScan_textBox1.AppendText(log);
+            if (log.Contains("Catch: GetWebScores"))
+                return;
+            tabStats_textBoxVisitedAvg.Text = Risk.countSystemDomainsAvg.ToString();
+            tabStats_textBoxMatchAvg.Text = Risk.countriskyDomainsAvg.ToString();
+            tabStats_textBoxOverallAvg.Text = RiskScore.scoreOverallAvg.ToString();
+            tabStats_textBoxSurfAvg.Text = RiskScore.scoreriskyDomainsAvg.ToString();
+            tabStats_textBoxInetAvg.Text = RiskScore.scoreInetRisksAvg.ToString();
+            tabStats_textBoxInetDataAvg.Text = RiskScore.scoreInetDataAvg.ToString();
+            tabStats_textBoxPCAvg.Text = RiskScore.scorePCRisksAvg.ToString();
+            tabStats_textBoxPCDataAvg.Text = RiskScore.scorePCDataAvg.ToString();
+        }
+
+        private void tabAll_buttonBack_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedIndex = (tabControl1.SelectedIndex + tabControl1.TabCount - 1) % tabControl1.TabCount;
+        }
+
+        private void tabAll_buttonNext_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedIndex = (tabControl1.SelectedIndex + 1) % tabControl1.TabCount;
+        }
+
+        private void tabAll_buttonHelp_Click(object sender, EventArgs e)
+        {
+            string[] help = { ProgramText.tabScan_buttonHelp, ProgramText.tabScorecard_buttonHelp, ProgramText.tabRisk_buttonHelp,
+                ProgramText.tabWeb_buttonHelp, ProgramText.tabStats_buttonHelp, ProgramText.tabFaq_buttonHelp, ProgramText.tabQuest_buttonHelp };
+            MessageBox.Show(help[tabControl1.SelectedIndex]);
+        }
+
+        /// <summary>
+        /// The page that the licence calls for: the buy introduction, the expired or beta renewal
+        /// page, or the FAQ; offline, the local copies in the data folder.
+        /// </summary>
+        private void tabFaq_Enter(object sender, EventArgs e)
+        {
+            tabfaq_label_VerApp2.Text = typeof(ReportCard).Assembly.GetName().Version.ToString();
+            tabfaq_label_verDB2.Text = AppVersion.dbVersionLocal.ToString();
+            string page;
+            if (!Globals.internetConnected)
+                page = Globals.validDBLicense ? WebPages.localFAQ : WebPages.noInternet;
+            else if (Globals.expiredDBLicense)
+                page = Globals.betaUser ? WebPages.appBetaRenew : WebPages.appExpired;
+            else if (Globals.validDBLicense)
+                page = WebPages.help;
+            else
+                page = WebPages.appBuyIntro;
+            tabFaq_webBrowser1.Url = new Uri(page);
+        }
+
+        private void tabFaq_buttonEULA_Click(object sender, EventArgs e)
+        {
+            tabFaq_webBrowser1.Url = new Uri(Globals.internetConnected ? WebPages.license : WebPages.licenseLocal);
+        }
+
+        private void tabFaq_buttonPrivacy_Click(object sender, EventArgs e)
+        {
+            tabFaq_webBrowser1.Url = new Uri(Globals.internetConnected ? WebPages.privacy : WebPages.privacyLocal);
+        }
+
+        private void tabFaq_buttonAbout_Click(object sender, EventArgs e)
+        {
+            tabFaq_webBrowser1.Url = new Uri(WebPages.about);
+        }
+
+        private void tabFaq_buttonReportBug_Click(object sender, EventArgs e)
+        {
+            tabFaq_webBrowser1.Url = new Uri(WebPages.feedback);
+        }
+
+        private void tabFaq_buttonSecurityGoals_Click(object sender, EventArgs e)
+        {
+            tabFaq_webBrowser1.Url = new Uri(WebPages.goals);
+        }
+
+        private void tabFaq_buttonBuy1_Click(object sender, EventArgs e)
+        {
+            Globals.buyNowClicked = true;
+            tabFaq_webBrowser1.Url = new Uri(WebPages.appPurchase);
+        }
+
+        /// <summary>
+        /// Only an accepted registration writes and reads the licence file.
+        /// </summary>
+        private void tabFaq_buttonRegister_Click(object sender, EventArgs e)
+        {
+            string email = tabFaq_textBoxEmail.Text.Trim();
+            if (email == "" || !LicenseCheck.IsValidEmail(email))
+            {
+                tabFaq_labelErrorMsg.Text = "Please enter a valid e-mail address.";
+                return;
+            }
+            Globals.licError = "";
+            LicenseCheck.PostEmail(email, Environment.UserName);
+            if (LicenseCheck.ReadRegisterFile(Environment.UserName))
+            {
+                LicenseCheck.WriteLicenseFile();
+                LicenseCheck.ReadLicenseFile();
+                tabFaq_labelErrorMsg.Text = "Thank you for registering JalmeNix.";
+            }
+            else
+            {
+                tabFaq_labelErrorMsg.Text = Globals.licError;
+            }
+        }
+
         private void TabWeb_Create()
         {
             DateTime d1;
@@ -457,6 +862,7 @@ namespace JalmeNix
             tabWeb_DataGridView1.Rows.Clear();
             tabWeb_DataGridView1.Columns.Clear();
             tabWeb_Bitmaps.Clear();
+            RiskLinks.web.Clear();
             LinearGradientBrush linGrGreen = new LinearGradientBrush(this.ClientRectangle, Color.LimeGreen, Color.LimeGreen, LinearGradientMode.ForwardDiagonal);
             LinearGradientBrush linGrMint = new LinearGradientBrush(this.ClientRectangle, Color.PaleGreen, Color.DarkGreen, LinearGradientMode.ForwardDiagonal);
             LinearGradientBrush linGrML = new LinearGradientBrush(this.ClientRectangle, Color.DarkSlateBlue, Color.White, LinearGradientMode.Vertical);

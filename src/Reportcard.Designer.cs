@@ -671,6 +671,7 @@ namespace JalmeNix {
             this.tabStats.TabIndex = 4;
             this.tabStats.Text = "Stats";
             this.tabStats.UseVisualStyleBackColor = true;
+            this.tabStats.Enter += new System.EventHandler(this.tabStats_Enter);
             // 
             // tabFaq
             // 
@@ -700,6 +701,7 @@ namespace JalmeNix {
             this.tabFaq.TabIndex = 5;
             this.tabFaq.Text = "FAQ";
             this.tabFaq.UseVisualStyleBackColor = true;
+            this.tabFaq.Enter += new System.EventHandler(this.tabFaq_Enter);
             // 
             // tabQuestion
             // 
@@ -1249,6 +1251,7 @@ namespace JalmeNix {
             this.tabScorecard_buttonBack.TabIndex = 22;
             this.tabScorecard_buttonBack.Text = "< Back";
             this.tabScorecard_buttonBack.UseVisualStyleBackColor = true;
+            this.tabScorecard_buttonBack.Click += new System.EventHandler(this.tabAll_buttonBack_Click);
             // 
             // tabScorecard_buttonNext
             // 
@@ -1258,6 +1261,7 @@ namespace JalmeNix {
             this.tabScorecard_buttonNext.TabIndex = 23;
             this.tabScorecard_buttonNext.Text = "Next >";
             this.tabScorecard_buttonNext.UseVisualStyleBackColor = true;
+            this.tabScorecard_buttonNext.Click += new System.EventHandler(this.tabAll_buttonNext_Click);
             // 
             // tabScorecard_buttonHelp
             // 
@@ -1267,6 +1271,7 @@ namespace JalmeNix {
             this.tabScorecard_buttonHelp.TabIndex = 24;
             this.tabScorecard_buttonHelp.Text = "Help";
             this.tabScorecard_buttonHelp.UseVisualStyleBackColor = true;
+            this.tabScorecard_buttonHelp.Click += new System.EventHandler(this.tabAll_buttonHelp_Click);
             // 
             // tabScoreCard_labelCopyright
             // 
@@ -1368,6 +1373,7 @@ namespace JalmeNix {
             this.tabRisks_buttonBack.TabIndex = 8;
             this.tabRisks_buttonBack.Text = "< Back";
             this.tabRisks_buttonBack.UseVisualStyleBackColor = true;
+            this.tabRisks_buttonBack.Click += new System.EventHandler(this.tabAll_buttonBack_Click);
             // 
             // tabRisks_buttonNext
             // 
@@ -1377,6 +1383,7 @@ namespace JalmeNix {
             this.tabRisks_buttonNext.TabIndex = 9;
             this.tabRisks_buttonNext.Text = "Next >";
             this.tabRisks_buttonNext.UseVisualStyleBackColor = true;
+            this.tabRisks_buttonNext.Click += new System.EventHandler(this.tabAll_buttonNext_Click);
             // 
             // tabRisks_buttonHelp
             // 
@@ -1386,6 +1393,7 @@ namespace JalmeNix {
             this.tabRisks_buttonHelp.TabIndex = 10;
             this.tabRisks_buttonHelp.Text = "Help";
             this.tabRisks_buttonHelp.UseVisualStyleBackColor = true;
+            this.tabRisks_buttonHelp.Click += new System.EventHandler(this.tabAll_buttonHelp_Click);
             // 
             // tabRisks_labelCopyright
             // 
@@ -1413,6 +1421,7 @@ namespace JalmeNix {
             this.tabWeb_DataGridView1.Name = "tabWeb_DataGridView1";
             this.tabWeb_DataGridView1.Size = new System.Drawing.Size(940, 250);
             this.tabWeb_DataGridView1.TabIndex = 1;
+            this.tabWeb_DataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.tabWeb_DataGridView1_CellClick);
             // 
             // tabWeb_panelKey
             // 
@@ -1538,6 +1547,7 @@ namespace JalmeNix {
             this.tabWeb_buttonBack.TabIndex = 3;
             this.tabWeb_buttonBack.Text = "< Back";
             this.tabWeb_buttonBack.UseVisualStyleBackColor = true;
+            this.tabWeb_buttonBack.Click += new System.EventHandler(this.tabAll_buttonBack_Click);
             // 
             // tabWeb_buttonNext
             // 
@@ -1547,6 +1557,7 @@ namespace JalmeNix {
             this.tabWeb_buttonNext.TabIndex = 4;
             this.tabWeb_buttonNext.Text = "Next >";
             this.tabWeb_buttonNext.UseVisualStyleBackColor = true;
+            this.tabWeb_buttonNext.Click += new System.EventHandler(this.tabAll_buttonNext_Click);
             // 
             // tabWeb_buttonHelp
             // 
@@ -1556,6 +1567,7 @@ namespace JalmeNix {
             this.tabWeb_buttonHelp.TabIndex = 5;
             this.tabWeb_buttonHelp.Text = "Help";
             this.tabWeb_buttonHelp.UseVisualStyleBackColor = true;
+            this.tabWeb_buttonHelp.Click += new System.EventHandler(this.tabAll_buttonHelp_Click);
             // 
             // tabWeb_labelCopy
             // 
@@ -1949,6 +1961,7 @@ namespace JalmeNix {
             this.tabStats_buttonCompare.TabIndex = 2;
             this.tabStats_buttonCompare.Text = "Compare World Averages";
             this.tabStats_buttonCompare.UseVisualStyleBackColor = true;
+            this.tabStats_buttonCompare.Click += new System.EventHandler(this.tabStats_buttonCompare_Click);
             // 
             // tabStats_label8
             // 
@@ -1974,6 +1987,7 @@ namespace JalmeNix {
             this.tabStats_buttonBack.TabIndex = 5;
             this.tabStats_buttonBack.Text = "< Back";
             this.tabStats_buttonBack.UseVisualStyleBackColor = true;
+            this.tabStats_buttonBack.Click += new System.EventHandler(this.tabAll_buttonBack_Click);
             // 
             // tabStats_buttonNext
             // 
@@ -1983,6 +1997,7 @@ namespace JalmeNix {
             this.tabStats_buttonNext.TabIndex = 6;
             this.tabStats_buttonNext.Text = "Next >";
             this.tabStats_buttonNext.UseVisualStyleBackColor = true;
+            this.tabStats_buttonNext.Click += new System.EventHandler(this.tabAll_buttonNext_Click);
             // 
             // tabStats_buttonHelp
             // 
@@ -1992,6 +2007,7 @@ namespace JalmeNix {
             this.tabStats_buttonHelp.TabIndex = 7;
             this.tabStats_buttonHelp.Text = "Help";
             this.tabStats_buttonHelp.UseVisualStyleBackColor = true;
+            this.tabStats_buttonHelp.Click += new System.EventHandler(this.tabAll_buttonHelp_Click);
             // 
             // tabStats_labelCopy
             // 
@@ -2019,6 +2035,7 @@ namespace JalmeNix {
             this.tabFaq_buttonEULA.TabIndex = 1;
             this.tabFaq_buttonEULA.Text = "EULA";
             this.tabFaq_buttonEULA.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonEULA.Click += new System.EventHandler(this.tabFaq_buttonEULA_Click);
             // 
             // tabFaq_buttonPrivacy
             // 
@@ -2028,6 +2045,7 @@ namespace JalmeNix {
             this.tabFaq_buttonPrivacy.TabIndex = 2;
             this.tabFaq_buttonPrivacy.Text = "Privacy";
             this.tabFaq_buttonPrivacy.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonPrivacy.Click += new System.EventHandler(this.tabFaq_buttonPrivacy_Click);
             // 
             // tabFaq_buttonAbout
             // 
@@ -2037,6 +2055,7 @@ namespace JalmeNix {
             this.tabFaq_buttonAbout.TabIndex = 3;
             this.tabFaq_buttonAbout.Text = "About";
             this.tabFaq_buttonAbout.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonAbout.Click += new System.EventHandler(this.tabFaq_buttonAbout_Click);
             // 
             // tabFaq_buttonReportBug
             // 
@@ -2046,6 +2065,7 @@ namespace JalmeNix {
             this.tabFaq_buttonReportBug.TabIndex = 4;
             this.tabFaq_buttonReportBug.Text = "Report a bug";
             this.tabFaq_buttonReportBug.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonReportBug.Click += new System.EventHandler(this.tabFaq_buttonReportBug_Click);
             // 
             // tabFaq_buttonSecurityGoals
             // 
@@ -2055,6 +2075,7 @@ namespace JalmeNix {
             this.tabFaq_buttonSecurityGoals.TabIndex = 5;
             this.tabFaq_buttonSecurityGoals.Text = "Security goals";
             this.tabFaq_buttonSecurityGoals.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonSecurityGoals.Click += new System.EventHandler(this.tabFaq_buttonSecurityGoals_Click);
             // 
             // tabFaq_buttonBuy1
             // 
@@ -2064,6 +2085,7 @@ namespace JalmeNix {
             this.tabFaq_buttonBuy1.Size = new System.Drawing.Size(120, 32);
             this.tabFaq_buttonBuy1.TabIndex = 6;
             this.tabFaq_buttonBuy1.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonBuy1.Click += new System.EventHandler(this.tabFaq_buttonBuy1_Click);
             // 
             // tabFaq_labelEmail
             // 
@@ -2090,6 +2112,7 @@ namespace JalmeNix {
             this.tabFaq_buttonRegister.TabIndex = 9;
             this.tabFaq_buttonRegister.Text = "Register";
             this.tabFaq_buttonRegister.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonRegister.Click += new System.EventHandler(this.tabFaq_buttonRegister_Click);
             // 
             // tabFaq_webBrowser1
             // 
@@ -2147,6 +2170,7 @@ namespace JalmeNix {
             this.tabFaq_buttonBack.TabIndex = 16;
             this.tabFaq_buttonBack.Text = "< Back";
             this.tabFaq_buttonBack.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonBack.Click += new System.EventHandler(this.tabAll_buttonBack_Click);
             // 
             // tabFaq_buttonNext
             // 
@@ -2156,6 +2180,7 @@ namespace JalmeNix {
             this.tabFaq_buttonNext.TabIndex = 17;
             this.tabFaq_buttonNext.Text = "Next >";
             this.tabFaq_buttonNext.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonNext.Click += new System.EventHandler(this.tabAll_buttonNext_Click);
             // 
             // tabFaq_buttonHelp
             // 
@@ -2165,6 +2190,7 @@ namespace JalmeNix {
             this.tabFaq_buttonHelp.TabIndex = 18;
             this.tabFaq_buttonHelp.Text = "Help";
             this.tabFaq_buttonHelp.UseVisualStyleBackColor = true;
+            this.tabFaq_buttonHelp.Click += new System.EventHandler(this.tabAll_buttonHelp_Click);
             // 
             // tabFaq_labelCopyRight
             // 
@@ -2565,6 +2591,7 @@ namespace JalmeNix {
             this.tabQuest_buttonBack.TabIndex = 6;
             this.tabQuest_buttonBack.Text = "< Back";
             this.tabQuest_buttonBack.UseVisualStyleBackColor = true;
+            this.tabQuest_buttonBack.Click += new System.EventHandler(this.tabAll_buttonBack_Click);
             // 
             // tabQuest_buttonNext
             // 
@@ -2574,6 +2601,7 @@ namespace JalmeNix {
             this.tabQuest_buttonNext.TabIndex = 7;
             this.tabQuest_buttonNext.Text = "Next >";
             this.tabQuest_buttonNext.UseVisualStyleBackColor = true;
+            this.tabQuest_buttonNext.Click += new System.EventHandler(this.tabAll_buttonNext_Click);
             // 
             // tabQuest_buttonHelp
             // 
@@ -2583,6 +2611,7 @@ namespace JalmeNix {
             this.tabQuest_buttonHelp.TabIndex = 8;
             this.tabQuest_buttonHelp.Text = "Help";
             this.tabQuest_buttonHelp.UseVisualStyleBackColor = true;
+            this.tabQuest_buttonHelp.Click += new System.EventHandler(this.tabAll_buttonHelp_Click);
             // 
             // tabQuest_labelCopyright
             // 
