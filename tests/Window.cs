@@ -1,7 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -21,8 +24,50 @@ namespace JalmeNix.Tests
             // A new window is a new start of the program, which begins with no scan started.
             Globals.scanStarted = false;
             Form = new ReportCard();
+            foreach (string browser in new[] { "tabFaq_webBrowser1", "tabScan_webBrowser1" })
+            {
+                FieldInfo host = typeof(WebBrowserBase).GetField("webHost", BindingFlags.NonPublic | BindingFlags.Instance);
+                pages[browser] = new PageWatch(typeof(Mono.WebBrowser.IWebBrowser), host.GetValue(Get<WebBrowser>(browser)));
+                host.SetValue(Get<WebBrowser>(browser), pages[browser].GetTransparentProxy());
+            }
             Form.Show();
             Application.DoEvents();
+        }
+
+        readonly Dictionary<string, PageWatch> pages = new Dictionary<string, PageWatch>();
+
+        /// <summary>The last address given to a browser.</summary>
+        public string Page(string browser)
+        {
+            return pages[browser].Last;
+        }
+
+        /// <summary>
+        /// Mono's WebBrowser has no engine and keeps no address; this watches the address that
+        /// its engine stand-in is sent.
+        /// </summary>
+        class PageWatch : RealProxy
+        {
+            readonly object target;
+            readonly PageWatch owner;
+            public string Last;
+
+            public PageWatch(Type type, object target, PageWatch owner = null) : base(type)
+            {
+                this.target = target;
+                this.owner = owner ?? this;
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                if (call.MethodName == "Go")
+                    owner.Last = (string)call.Args[0];
+                object result = call.MethodBase.Invoke(target, call.Args);
+                if (call.MethodName == "get_Navigation")
+                    result = new PageWatch(typeof(Mono.WebBrowser.DOM.INavigation), result, owner).GetTransparentProxy();
+                return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+            }
         }
 
         public static void Run(Action<Window> test)
