@@ -406,32 +406,30 @@ namespace JalmeNix
         /// </summary>
         public static void TestCaclsCommands()
         {
-            TestCacls(@"C:\", v => Risk_PermsC_RootEveryone.verified = v, a => Risk_PermsC_RootEveryone.active = a,
-                v => Risk_PermsC_RootUsers.verified = v, a => Risk_PermsC_RootUsers.active = a);
-            TestCacls(@"C:\Windows", v => Risk_PermsWindowsEveryone.verified = v, a => Risk_PermsWindowsEveryone.active = a,
-                v => Risk_PermsWindowsUsers.verified = v, a => Risk_PermsWindowsUsers.active = a);
-            TestCacls(@"C:\Program Files", v => Risk_PermsProgramFilesEveryone.verified = v, a => Risk_PermsProgramFilesEveryone.active = a,
-                v => Risk_PermsProgramFilesUsers.verified = v, a => Risk_PermsProgramFilesUsers.active = a);
-            TestCacls(@"C:\Windows\System32", v => Risk_PermsSystem32Everyone.verified = v, a => Risk_PermsSystem32Everyone.active = a,
-                v => Risk_PermsSystem32Users.verified = v, a => Risk_PermsSystem32Users.active = a);
-            TestCacls(@"D:\", v => Risk_PermsD_RootEveryone.verified = v, a => Risk_PermsD_RootEveryone.active = a,
-                v => Risk_PermsD_RootUsers.verified = v, a => Risk_PermsD_RootUsers.active = a);
+            TestCacls(@"C:\", out Risk_PermsC_RootEveryone.verified, out Risk_PermsC_RootEveryone.active,
+                out Risk_PermsC_RootUsers.verified, out Risk_PermsC_RootUsers.active);
+            TestCacls(@"C:\Windows", out Risk_PermsWindowsEveryone.verified, out Risk_PermsWindowsEveryone.active,
+                out Risk_PermsWindowsUsers.verified, out Risk_PermsWindowsUsers.active);
+            TestCacls(@"C:\Program Files", out Risk_PermsProgramFilesEveryone.verified, out Risk_PermsProgramFilesEveryone.active,
+                out Risk_PermsProgramFilesUsers.verified, out Risk_PermsProgramFilesUsers.active);
+            TestCacls(@"C:\Windows\System32", out Risk_PermsSystem32Everyone.verified, out Risk_PermsSystem32Everyone.active,
+                out Risk_PermsSystem32Users.verified, out Risk_PermsSystem32Users.active);
+            TestCacls(@"D:\", out Risk_PermsD_RootEveryone.verified, out Risk_PermsD_RootEveryone.active,
+                out Risk_PermsD_RootUsers.verified, out Risk_PermsD_RootUsers.active);
         }
 
-        private static void TestCacls(string folder, Action<bool> everyoneVerified, Action<bool> everyoneActive, Action<bool> usersVerified, Action<bool> usersActive)
+        private static void TestCacls(string folder, out bool everyoneVerified, out bool everyoneActive, out bool usersVerified, out bool usersActive)
         {
-            everyoneVerified(false);
-            usersVerified(false);
+            everyoneVerified = everyoneActive = usersVerified = usersActive = false;
             try
             {
                 // A quoted path ending in a backslash would escape its closing quote.
                 string output = RunCommand("cacls", folder.Contains(" ") ? "\"" + folder + "\"" : folder);
                 if (output == null || output.Contains("cannot find") || !output.Contains(":"))
                     return;
-                everyoneVerified(true);
-                everyoneActive(GetRegexFromString(Globals.caclsEveryoneRegex, output) == null);
-                usersVerified(true);
-                usersActive(GetRegexFromString(Globals.caclsUsersRegex, output) == null);
+                everyoneVerified = usersVerified = true;
+                everyoneActive = GetRegexFromString(Globals.caclsEveryoneRegex, output) == null;
+                usersActive = GetRegexFromString(Globals.caclsUsersRegex, output) == null;
             }
             catch (Exception e)
             {

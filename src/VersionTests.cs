@@ -19,12 +19,8 @@ namespace JalmeNix
             try
             {
                 AppVersion.adobeReaderVersion = GetUninstallVersion("Adobe Reader", "Adobe Acrobat Reader");
-                AppVersion.adobeReaderMajor = Part(AppVersion.adobeReaderVersion, 0);
-                AppVersion.adobeReaderMedium = Part(AppVersion.adobeReaderVersion, 1);
-                AppVersion.adobeReaderMinor = Part(AppVersion.adobeReaderVersion, -1);
-                int? c = CompareVersions(AppVersion.adobeReaderVersion, AppVersion.adobeReaderVersionDB);
-                Risk_VersionAdobeReader.verified = c.HasValue;
-                Risk_VersionAdobeReader.active = c >= 0;
+                Split(AppVersion.adobeReaderVersion, out AppVersion.adobeReaderMajor, out AppVersion.adobeReaderMedium, out AppVersion.adobeReaderMinor);
+                Weigh(AppVersion.adobeReaderVersion, AppVersion.adobeReaderVersionDB, out Risk_VersionAdobeReader.verified, out Risk_VersionAdobeReader.active);
 
                 // The browser plug-in that Adobe Reader installs registers its own version.
                 string plugin = null;
@@ -39,9 +35,7 @@ namespace JalmeNix
                         }
                     }
                 }
-                int? p = CompareVersions(plugin, AppVersion.adobeReaderVersionDB);
-                Risk_VersionAdobeReaderMozillaPlugins.verified = p.HasValue;
-                Risk_VersionAdobeReaderMozillaPlugins.active = p >= 0;
+                Weigh(plugin, AppVersion.adobeReaderVersionDB, out Risk_VersionAdobeReaderMozillaPlugins.verified, out Risk_VersionAdobeReaderMozillaPlugins.active);
             }
             catch (Exception e)
             {
@@ -55,12 +49,8 @@ namespace JalmeNix
             {
                 AppVersion.adobeFlashVersion = ReadString(Registry.LocalMachine, AppVersion.adobeFlashKey3232, AppVersion.adobeFlashSubKey)
                     ?? ReadString(Registry.LocalMachine, AppVersion.adobeFlashKey3264, AppVersion.adobeFlashSubKey) ?? "";
-                AppVersion.adobeFlashMajor = Part(AppVersion.adobeFlashVersion, 0);
-                AppVersion.adobeFlashMedium = Part(AppVersion.adobeFlashVersion, 1);
-                AppVersion.adobeFlashMinor = Part(AppVersion.adobeFlashVersion, -1);
-                int? c = CompareVersions(AppVersion.adobeFlashVersion, AppVersion.adobeFlashVersionDB);
-                Risk_VersionAdobeFlash.verified = c.HasValue;
-                Risk_VersionAdobeFlash.active = c >= 0;
+                Split(AppVersion.adobeFlashVersion, out AppVersion.adobeFlashMajor, out AppVersion.adobeFlashMedium, out AppVersion.adobeFlashMinor);
+                Weigh(AppVersion.adobeFlashVersion, AppVersion.adobeFlashVersionDB, out Risk_VersionAdobeFlash.verified, out Risk_VersionAdobeFlash.active);
             }
             catch (Exception e)
             {
@@ -73,12 +63,8 @@ namespace JalmeNix
             try
             {
                 AppVersion.chromeVersion = GetUninstallVersion("Google Chrome");
-                AppVersion.chromeMajor = Part(AppVersion.chromeVersion, 0);
-                AppVersion.chromeMedium = Part(AppVersion.chromeVersion, 1);
-                AppVersion.chromeMinor = Part(AppVersion.chromeVersion, -1);
-                int? c = CompareVersions(AppVersion.chromeVersion, AppVersion.chromeVersionDB);
-                Risk_VersionChrome.verified = c.HasValue;
-                Risk_VersionChrome.active = c >= 0;
+                Split(AppVersion.chromeVersion, out AppVersion.chromeMajor, out AppVersion.chromeMedium, out AppVersion.chromeMinor);
+                Weigh(AppVersion.chromeVersion, AppVersion.chromeVersionDB, out Risk_VersionChrome.verified, out Risk_VersionChrome.active);
             }
             catch (Exception e)
             {
@@ -96,9 +82,7 @@ namespace JalmeNix
                 AppVersion.firefoxVersion = current == null ? GetUninstallVersion("Mozilla Firefox") : current.Split(' ')[0];
                 AppVersion.firefoxMajor = Part(AppVersion.firefoxVersion, 0);
                 AppVersion.firefoxMinor = Part(AppVersion.firefoxVersion, -1);
-                int? c = CompareVersions(AppVersion.firefoxVersion, AppVersion.firefoxVersionDB);
-                Risk_VersionFirefox.verified = c.HasValue;
-                Risk_VersionFirefox.active = c >= 0;
+                Weigh(AppVersion.firefoxVersion, AppVersion.firefoxVersionDB, out Risk_VersionFirefox.verified, out Risk_VersionFirefox.active);
             }
             catch (Exception e)
             {
@@ -120,9 +104,7 @@ namespace JalmeNix
                 Config.ConfigVersionIE7 = AppVersion.ieMajor == 7;
                 Config.ConfigVersionIE8 = AppVersion.ieMajor == 8;
                 Config.ConfigVersionIE9 = AppVersion.ieMajor >= 9;
-                int? c = CompareVersions(AppVersion.ieVersion, AppVersion.ieVersionDB);
-                Risk_VersionIE.verified = c.HasValue;
-                Risk_VersionIE.active = c >= 0;
+                Weigh(AppVersion.ieVersion, AppVersion.ieVersionDB, out Risk_VersionIE.verified, out Risk_VersionIE.active);
             }
             catch (Exception e)
             {
@@ -153,12 +135,8 @@ namespace JalmeNix
                 string[] parts = AppVersion.javaVersion.Split('.', '_');
                 if (parts.Length >= 3)
                     AppVersion.javaVersion = parts[0] + "." + parts[1] + "." + parts[parts.Length - 1];
-                AppVersion.javaMajor = Part(AppVersion.javaVersion, 0);
-                AppVersion.javaMedium = Part(AppVersion.javaVersion, 1);
-                AppVersion.javaMinor = Part(AppVersion.javaVersion, -1);
-                int? c = CompareVersions(AppVersion.javaVersion, AppVersion.javaVersionDB);
-                Risk_VersionJava.verified = c.HasValue;
-                Risk_VersionJava.active = c >= 0;
+                Split(AppVersion.javaVersion, out AppVersion.javaMajor, out AppVersion.javaMedium, out AppVersion.javaMinor);
+                Weigh(AppVersion.javaVersion, AppVersion.javaVersionDB, out Risk_VersionJava.verified, out Risk_VersionJava.active);
             }
             catch (Exception e)
             {
@@ -188,14 +166,34 @@ namespace JalmeNix
         }
 
         /// <summary>
+        /// A check is verified when both versions are known, and active when the installed one is
+        /// not older.
+        /// </summary>
+        private static void Weigh(string installed, string db, out bool verified, out bool active)
+        {
+            int? c = CompareVersions(installed, db);
+            verified = c.HasValue;
+            active = c >= 0;
+        }
+
+        private static void Split(string version, out int major, out int medium, out int minor)
+        {
+            major = Part(version, 0);
+            medium = Part(version, 1);
+            minor = Part(version, -1);
+        }
+
+        /// <summary>
         /// Part i of a dotted version (-1: the last), or 0.
         /// </summary>
         private static int Part(string version, int i)
         {
             string[] parts = (version ?? "").Split('.');
-            int n;
-            Int32.TryParse(parts[i < 0 ? parts.Length - 1 : Math.Min(i, parts.Length - 1)], out n);
-            return i < parts.Length ? n : 0;
+            int index = i < 0 ? parts.Length - 1 : i;
+            int n = 0;
+            if (index < parts.Length)
+                Int32.TryParse(parts[index], out n);
+            return n;
         }
 
         private static string ReadString(RegistryKey root, string key, string name)
