@@ -2623,8 +2623,7 @@ namespace JalmeNix {
             // 
             // ReportCard
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1008, 642);
             this.Controls.Add(this.tabControl1);
             this.Icon = global::JalmeNix.Properties.Resources.favicon;
