@@ -179,13 +179,12 @@ namespace JalmeNix
 
 				// Read URL
 				buff = ReadData(fs, 1, curRecOffset + 16, out numRead);
-				// The loop stops at a zero byte or before fileSize. After the first byte each read
-				// is at +offset+1, so one byte is passed over on every step.
+				// The loop stops at a zero byte or before fileSize, reading one byte after another.
 				while (buff[0] != 0x00 && curRecOffset + 16 + offset + 1 < fileSize)
 				{
 					csSite[offset] = (char)buff[0];
 					offset++;
-					buff = ReadData(fs, 1, curRecOffset + 16 + offset + 1, out numRead);
+					buff = ReadData(fs, 1, curRecOffset + 16 + offset, out numRead);
 				}
 				csSite[offset] = '\0';
 				entry.Url = new string(csSite, 0, offset);
@@ -260,7 +259,7 @@ namespace JalmeNix
 					{
 						csSite[offset] = (char)buff[0];
 						offset++;
-						buff = ReadData(fs, 1, curRecOffset + URLOffsetInRec + offset + 1, out numRead);
+						buff = ReadData(fs, 1, curRecOffset + URLOffsetInRec + offset, out numRead);
 					}
 					csSite[offset] = '\0';
 				}
@@ -294,7 +293,7 @@ namespace JalmeNix
 					{
 						csFile[offset] = (char)buff[0];
 						offset++;
-						buff = ReadData(fs, 1, FNameOffset + offset + 1, out numRead);
+						buff = ReadData(fs, 1, FNameOffset + offset, out numRead);
 					}
 				}
 				csFile[offset] = '\0';
@@ -353,7 +352,7 @@ namespace JalmeNix
 					{
 						HeaderFTA[offset] = (char)buff[0];
 						offset++;
-						buff = ReadData(fs, 1, headerOffset + offset + 1, out numRead);
+						buff = ReadData(fs, 1, headerOffset + offset, out numRead);
 					}
 				}
 				HeaderFTA[offset] = '\0';

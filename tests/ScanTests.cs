@@ -25,5 +25,19 @@ namespace JalmeNix.Tests
                 Assert.Equal(1, FileLists.firefoxHistFileList.Count);
             });
         }
+    
+        [Fact]
+        public void InternetExplorerHistoryIsReadWithItsWholeAddress()
+        {
+            Browsers.Clear();
+            Browsers.InternetExplorer("Visited: user@http://malware-host.example/page", new DateTime(2012, 5, 1, 12, 0, 0, DateTimeKind.Utc));
+            Globals.allDomains.Clear();
+            SystemTests.GetBrowserFiles();
+            Assert.Equal(1, FileLists.ieHistFileList.Count);
+            Assert.True(FootPrint.browserIEHist);
+            Assert.Contains("malware-host.example,20120501,1", Globals.allDomains);
+            UrlTests.IEParseResult result = UrlTests.ReadIEIndexDatFiles(FileLists.ieHistFileList[0]);
+            Assert.Equal("Visited: user@http://malware-host.example/page", result.IEEntries.IEUrlEntries[0].Url);
+        }
     }
 }
