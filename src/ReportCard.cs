@@ -434,8 +434,6 @@ namespace JalmeNix
                         ((CheckBox)c).CheckedChanged += new EventHandler(TabQuest_Answer);
                 }
             }
-            tabQuest_trackBar1.Minimum = 1;
-            tabQuest_trackBar1.Maximum = 5;
             tabQuest_trackBar1.ValueChanged += new EventHandler(TabQuest_Answer);
             TabQuest_Answer(null, EventArgs.Empty);
         }
