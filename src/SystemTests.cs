@@ -55,9 +55,12 @@ namespace JalmeNix
 
         public static void ScanSystem()
         {
-            TestFirewall();
-            TestAntiVirus();
-            TestSecurityCenter();
+            // Services cannot be listed where there is no service manager: then they are null.
+            List<string> services = GetRunningServices();
+            List<string> processes = GetRunningProcesses();
+            TestFirewall(services, processes);
+            TestAntiVirus(services, processes);
+            TestSecurityCenter(services);
             TestRegistrySettings();
             TestCurrentUserAdmin();
             TestWindowsVersion();
@@ -105,7 +108,7 @@ namespace JalmeNix
         /// The Windows firewall's own state where COM answers, else a running firewall service or
         /// firewall program.
         /// </summary>
-        public static void TestFirewall()
+        private static void TestFirewall(List<string> services, List<string> processes)
         {
             Risk_FirewallEnabled.verified = Risk_FirewallEnabled.active = false;
             try
@@ -120,20 +123,20 @@ namespace JalmeNix
                 Globals.outputText.Append("Catch: TestFirewall: " + e.Message + "\r\n");
             }
 
-            if (ListHas(GetRunningServices(), FWServices.names) || GetRunningProcesses().Any(p => FWProcs.GetProc(p) != null))
+            if (ListHas(services, FWServices.names) || processes.Any(p => FWProcs.GetProc(p) != null))
             {
                 Risk_FirewallEnabled.verified = true;
                 Risk_FirewallEnabled.active = true;
             }
         }
 
-        public static void TestAntiVirus()
+        private static void TestAntiVirus(List<string> services, List<string> processes)
         {
             Risk_AntiVirusEnabled.verified = Risk_AntiVirusEnabled.active = false;
             try
             {
-                if (ListHas(GetRunningServices(), AVServices.names)
-                    || GetRunningProcesses().Any(p => AVProcs.GetAVProc(p) != null || AVServices.GetService(p) != null))
+                if (ListHas(services, AVServices.names)
+                    || processes.Any(p => AVProcs.GetAVProc(p) != null || AVServices.GetService(p) != null))
                 {
                     Risk_AntiVirusEnabled.verified = true;
                     Risk_AntiVirusEnabled.active = true;
@@ -145,9 +148,8 @@ namespace JalmeNix
             }
         }
 
-        public static void TestSecurityCenter()
+        private static void TestSecurityCenter(List<string> services)
         {
-            List<string> services = GetRunningServices();
             Risk_WindowsSecurityCenterEnabled.verified = Risk_WindowsSecurityCenterEnabled.active = false;
             if (services != null)
             {
@@ -179,7 +181,7 @@ namespace JalmeNix
         /// <summary>
         /// User account control, screen lock, LanMan hash and open shares, from their registry values.
         /// </summary>
-        public static void TestRegistrySettings()
+        private static void TestRegistrySettings()
         {
             Risk_UacEnabled.verified = Risk_ScreenLock.verified = Risk_ScreenLock20Min.verified = false;
             Risk_LMHashEnabled.verified = Risk_OpenShares.verified = false;
@@ -229,7 +231,7 @@ namespace JalmeNix
             }
         }
 
-        public static void TestCurrentUserAdmin()
+        private static void TestCurrentUserAdmin()
         {
             try
             {
@@ -246,7 +248,7 @@ namespace JalmeNix
         /// <summary>
         /// Windows before XP (5.1) is no longer supported; before 7 (6.1) it lacks the newer safeguards.
         /// </summary>
-        public static void TestWindowsVersion()
+        private static void TestWindowsVersion()
         {
             try
             {
@@ -280,7 +282,7 @@ namespace JalmeNix
         /// <summary>
         /// What a command prints, or null when it cannot be run.
         /// </summary>
-        public static string RunCommand(string fileName, string arguments)
+        private static string RunCommand(string fileName, string arguments)
         {
             try
             {

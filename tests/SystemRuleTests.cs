@@ -75,7 +75,7 @@ esac
         public void ARunningFirewallProgramMakesTheFirewallCheckPass()
         {
             Risk_FirewallEnabled.verified = Risk_FirewallEnabled.active = false;
-            SystemTests.TestFirewall();
+            SystemTests.ScanSystem();
             Assert.False(Risk_FirewallEnabled.verified);
 
             string program = Path.Combine(Path.GetTempPath(), "zlclient.exe");
@@ -86,7 +86,7 @@ esac
                 {
                     for (int i = 0; i < 50 && Process.GetProcessesByName("zlclient").Length == 0; i++)
                         System.Threading.Thread.Sleep(20);
-                    SystemTests.TestFirewall();
+                    SystemTests.ScanSystem();
                     Assert.True(Risk_FirewallEnabled.verified);
                     Assert.True(Risk_FirewallEnabled.active);
                 }
