@@ -105,8 +105,9 @@ namespace JalmeNix
         }
 
         /// <summary>
-        /// Both version numbers are refreshed only when online. Offline, they keep whatever values
-        /// they held before. A local version of 0 still forces a download attempt.
+        /// The web version is refreshed only when online; offline it keeps whatever value it held
+        /// before. The local version is read from the file every time. A local version of 0 still
+        /// forces a download attempt.
         /// </summary>
         public static void VerifyDBVersion()
         {
@@ -115,8 +116,8 @@ namespace JalmeNix
                 if (Globals.internetConnected)
                 {
                     GetWebDBVersion();
-                    GetLocalDBVersion();
                 }
+                GetLocalDBVersion();
 
                 if (AppVersion.dbVersionLocal < AppVersion.dbVersionWeb || AppVersion.dbVersionLocal == 0)
                 {

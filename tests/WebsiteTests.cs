@@ -64,6 +64,30 @@ namespace JalmeNix.Tests
         }
 
         [Fact]
+        public void OfflineAtAFreshStartTheDownloadedDatabaseIsKept()
+        {
+            Download();
+            string db8DFile = WebPages.db8DFile;
+            // No download can succeed offline.
+            WebPages.db8DFile = WebPages.about + "-missing";
+            Globals.internetConnected = false;
+            AppVersion.dbVersionLocal = 0;
+            try
+            {
+                SQLTasks.VerifyDBVersion();
+                Assert.Equal(3, AppVersion.dbVersionLocal);
+                Risk.countDBDomains = 0;
+                SQLTasks.CountDBGuids();
+                Assert.Equal(4, Risk.countDBDomains);
+            }
+            finally
+            {
+                WebPages.db8DFile = db8DFile;
+                Globals.internetConnected = true;
+            }
+        }
+
+        [Fact]
         public void ADomainThatIsNotListedIsNotFoundAndADatabaseThatCannotBeReadIsAnError()
         {
             Download();
