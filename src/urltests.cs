@@ -37,7 +37,7 @@ namespace JalmeNix
 				}
 				catch (IOException ex)
 				{
-					throw new ApplicationException("failed to open file " + filePath, ex);
+					throw new IOException("failed to open file " + filePath, ex);
 				}
 				catch (Exception ex)
 				{
@@ -51,9 +51,9 @@ namespace JalmeNix
 
 					int numRead = 0;
 					byte[] buff = ReadData(fs, 4, 24, out numRead);
-					// double.Parse uses the current culture; the version text has to parse as a
+					// The version text is parsed with the invariant culture; it has to parse as a
 					// number, because later offsets are chosen by comparing it with 5.0 and 5.2.
-					double ver = double.Parse(Encoding.ASCII.GetString(buff));
+					double ver = double.Parse(Encoding.ASCII.GetString(buff), System.Globalization.CultureInfo.InvariantCulture);
 					result.IEEntries.IEFileVersion = string.Format("{0}", ver);
 
 					buff = ReadData(fs, 4, 28, out numRead);
@@ -281,11 +281,10 @@ namespace JalmeNix
 				{
 					buff = ReadData(fs, 4, curRecOffset + 0x40, out numRead);
 				}
-				var FNameOffset = BytesToInt(buff);
+				var FNameOffset = BytesToInt(buff) + curRecOffset;
 				offset = 0;
-				// The file-name offset is used only when it points past the fixed 0x3C header. It
-				// is treated as an absolute file offset, unlike the header offset, which is added
-				// to the record start.
+				// The file-name offset is used only when it points past the fixed 0x3C header. Like
+				// the header offset, it is added to the record start.
 				if (FNameOffset > curRecOffset + 0x3C)
 				{
 					buff = ReadData(fs, 1, FNameOffset, out numRead);
@@ -411,7 +410,8 @@ namespace JalmeNix
 			tmp[1] = val[1];
 			tmp[2] = val[2];
 			tmp[3] = val[3];
-			temp = BytesToInt(tmp);
+			// The low dword is unsigned: a top bit of 1 does not make it negative.
+			temp = (uint)BytesToInt(tmp);
 			tmp[0] = val[4];
 			tmp[1] = val[5];
 			tmp[2] = val[6];
@@ -733,6 +733,7 @@ namespace JalmeNix
 		/// <returns>List of all URLs found in files</returns>
 		public static List<string> FindUrls(string baseDir, string fileName, string dirName, string regExMask)
 		{
+			List<string> urlList = new List<string>();
 			try
 			{
 				// Find all targeted "dirs"
@@ -741,7 +742,6 @@ namespace JalmeNix
 				// find all files (in given dirs) that match target filename
 				List<string> listOfFiles = FileTasks.GetFileNames(reqDirs, fileName);
 
-				List<string> urlList = new List<string>();
 				foreach (string curFileName in listOfFiles)
 				{
 					//id file exists
@@ -799,7 +799,7 @@ namespace JalmeNix
 			catch (Exception ex)
 			{
 				Globals.outputText.Append("FindURLs: " + ex.Message);
-				return new List<string>();
+				return urlList;
 			}
 		}
 
@@ -811,9 +811,9 @@ namespace JalmeNix
 		/// <returns>List of all URLs found in files</returns>
 		public static List<string> FindUrls(List<string> files, string regExMask)
 		{
+			List<string> urlList = new List<string>();
 			try
 			{
-				List<string> urlList = new List<string>();
 				foreach (string curFileName in files)
 				{
 					//id file exists
@@ -866,7 +866,7 @@ namespace JalmeNix
 			catch (Exception ex)
 			{
 				Globals.outputText.Append("FindURLs: " + ex.Message);
-				return new List<string>();
+				return urlList;
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace JalmeNix.Tests
 
         /// <summary>
         /// An IE index.dat holding one URL record: the header, one hash table whose first slot
-        /// points at the record, and the record with its access time and address.
+        /// points at the record, and the record with its access time, address and cache file name.
         /// </summary>
         public static void InternetExplorer(string url, DateTime visit)
         {
@@ -44,6 +44,8 @@ namespace JalmeNix.Tests
             BitConverter.GetBytes(visit.ToFileTimeUtc()).CopyTo(data, 0x1010);
             data[0x1034] = 0x68;
             System.Text.Encoding.ASCII.GetBytes(url).CopyTo(data, 0x1068);
+            BitConverter.GetBytes(0xC0).CopyTo(data, 0x103C);
+            System.Text.Encoding.ASCII.GetBytes("page[1].htm").CopyTo(data, 0x10C0);
             string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Microsoft", "Windows", "History", "History.IE5");
             Directory.CreateDirectory(dir);
             File.WriteAllBytes(Path.Combine(dir, "index.dat"), data);

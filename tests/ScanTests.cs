@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -37,7 +39,25 @@ namespace JalmeNix.Tests
             Assert.True(FootPrint.browserIEHist);
             Assert.Contains("malware-host.example,20120501,1", Globals.allDomains);
             UrlTests.IEParseResult result = UrlTests.ReadIEIndexDatFiles(FileLists.ieHistFileList[0]);
-            Assert.Equal("Visited: user@http://malware-host.example/page", result.IEEntries.IEUrlEntries[0].Url);
+            UrlTests.IEUrlEntry entry = result.IEEntries.IEUrlEntries[0];
+            Assert.Equal("Visited: user@http://malware-host.example/page", entry.Url);
+            // The file name's offset counts from the record's start.
+            Assert.Equal("page[1].htm", entry.FileName);
+            // The access time to the second: its low dword has its top bit set.
+            Assert.Equal("00:00", entry.LastAccessTime.ToString("mm:ss"));
+
+            // A culture whose decimal separator is a comma reads the same version.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                result = UrlTests.ReadIEIndexDatFiles(FileLists.ieHistFileList[0]);
+                Assert.Equal(string.Format("{0}", 5.2), result.IEEntries.IEFileVersion);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }
