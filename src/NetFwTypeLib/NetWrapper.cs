@@ -32,6 +32,9 @@ namespace NetFwTypeLib
     [Guid("174A0DDA-E9F9-449D-993B-21AB667CA456")]
     public interface INetFwProfile
     {
+        /// <summary>Keeps the slot of the profile's Type property, which comes before FirewallEnabled.</summary>
+        void _VtblGap1_1();
+
         /// <summary>Gets or sets a value indicating whether the firewall is enabled or disabled for the profile.</summary>
         /// <value>
         /// <para>If <c>true</c>, the firewall is enabled.</para>
