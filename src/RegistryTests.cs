@@ -35,22 +35,24 @@ namespace JalmeNix
         {
             try
             {
-                RegistryKey rKeyWindowsSecUpd = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\WindowsUpdate\Auto Update\Results\Detect");
-                if (rKeyWindowsSecUpd != null)
+                using (RegistryKey rKeyWindowsSecUpd = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\WindowsUpdate\Auto Update\Results\Detect"))
                 {
-                    Risk_AutoUpdateWindows.active = true;
-                    Risk_AutoUpdateWindows.verified = true;
-                }
-                if (rKeyWindowsSecUpd.GetValue("LastSuccessTime") != null)
-                {
-                    Risk_VersionWindowsSecurityUpdate.verified = true;
-                    DateTime dateWSU = Convert.ToDateTime((string)rKeyWindowsSecUpd.GetValue("LastSuccessTime"));
-                    int numDays = (DateTime.Now - dateWSU).Days;
-                    if (numDays < 32)
+                    if (rKeyWindowsSecUpd != null)
                     {
-                        Risk_VersionWindowsSecurityUpdate.active = true;
+                        Risk_AutoUpdateWindows.active = true;
+                        Risk_AutoUpdateWindows.verified = true;
                     }
-                    Globals.outputText.Append(numDays.ToString() + dateWSU.ToString() + "\r\n\r\n");
+                    if (rKeyWindowsSecUpd.GetValue("LastSuccessTime") != null)
+                    {
+                        Risk_VersionWindowsSecurityUpdate.verified = true;
+                        DateTime dateWSU = Convert.ToDateTime((string)rKeyWindowsSecUpd.GetValue("LastSuccessTime"));
+                        int numDays = (DateTime.Now - dateWSU).Days;
+                        if (numDays < 32)
+                        {
+                            Risk_VersionWindowsSecurityUpdate.active = true;
+                        }
+                        Globals.outputText.Append(numDays.ToString() + dateWSU.ToString() + "\r\n\r\n");
+                    }
                 }
 
             }
@@ -87,7 +89,8 @@ namespace JalmeNix
         /// <summary>
         /// Takes the HTTP open command, lowercases it, strips the quotes, and cuts off everything
         /// after the last ".exe". For example, "c:\apps\browser.exe" -- "%1" becomes
-        /// c:\apps\browser.exe. Exceptions are not caught here and go to the caller.
+        /// c:\apps\browser.exe; a command without ".exe" is kept whole. Exceptions are not caught
+        /// here and go to the caller.
         /// </summary>
         public string GetDefaultBrowser()
         {
@@ -99,7 +102,7 @@ namespace JalmeNix
 
                 //trim off quotes
                 browser = key.GetValue(null).ToString().ToLower().Replace("" + '\"' + "", "");
-                if (!browser.EndsWith("exe"))
+                if (!browser.EndsWith("exe") && browser.Contains(".exe"))
                     //get rid of everything after the ".exe"
                     browser = browser.Substring(0, browser.LastIndexOf(".exe") + 4);
             }
@@ -131,11 +134,10 @@ namespace JalmeNix
 
                 //trim off quotes
                 browser = key.GetValue(null).ToString().ToLower().Replace("" + '\"' + "", "");
-                if (!browser.EndsWith("exe"))
+                if (!browser.EndsWith("exe") && browser.Contains(".exe"))
                 {
                     //get rid of everything after the ".exe"
                     browser = browser.Substring(0, browser.LastIndexOf(".exe") + 4);
-                    FootPrint.browserChrome = true;
                 }
 
 
@@ -188,10 +190,12 @@ namespace JalmeNix
             try
             {
                 // The 64-bit view reads the native key even when the process runs as 32-bit.
-                RegistryKey localKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                RegistryKey rk = localKey.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion");
-                Object pkID = rk.GetValue("ProductId");
-                Globals.windowsProductID = pkID.ToString();
+                using (RegistryKey localKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
+                using (RegistryKey rk = localKey.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion"))
+                {
+                    Object pkID = rk.GetValue("ProductId");
+                    Globals.windowsProductID = pkID.ToString();
+                }
                 Globals.outputText.Append("ProductId: " + Globals.windowsProductID + "\r\n");
             }
             catch (Exception e)
@@ -220,7 +224,7 @@ namespace JalmeNix
                         {
 
                             Object RegVal = rkinproduct.GetValue("ProductName");
-                            if (RegVal.ToString() == "JalmeNix")
+                            if (RegVal != null && RegVal.ToString() == "JalmeNix")
                             {
                                 string keyPackageFile = regpathinproduct + @"SourceList\";
                                 using (RegistryKey rkinsource = Registry.ClassesRoot.OpenSubKey(keyPackageFile))

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using Microsoft.Win32;
 using Xunit;
 
 namespace JalmeNix.Tests
@@ -69,6 +70,19 @@ esac
             Assert.True(Risk_PermsC_RootUsers.active);
             Assert.False(Risk_PermsD_RootEveryone.verified);
             Assert.False(Risk_PermsD_RootUsers.verified);
+        }
+
+        [Fact]
+        public void ACommandIsCutAfterItsExeOnlyWhereItHasOne()
+        {
+            Registry.ClassesRoot.CreateSubKey(@"HTTP\shell\open\command").SetValue(null, "/usr/bin/firefox %u");
+            RegistryTests.ScanRegistry();
+            Assert.Equal("/usr/bin/firefox %u", SysParms.defaultBrowser);
+
+            Registry.LocalMachine.CreateSubKey(@"Security\Policy\PolAdtEv").SetValue(null, "Audit");
+            FootPrint.browserChrome = false;
+            Assert.Equal("audit", RegistryTests.ReadSecurity());
+            Assert.False(FootPrint.browserChrome);
         }
 
         [Fact]
