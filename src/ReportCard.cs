@@ -330,7 +330,7 @@ namespace JalmeNix
                         tabScan_progressBar1.Height / 2 - (g.MeasureString(progressPercentage.ToString() + " %", System.Drawing.SystemFonts.DefaultFont).Height / 2.0F)));
                 }
             }
-
+            font.Dispose();
         }
 
         private void tabScan_Enter(object sender, EventArgs e)
@@ -859,12 +859,16 @@ namespace JalmeNix
             // from an earlier scan do not remain.
             tabWeb_DataGridView1.Rows.Clear();
             tabWeb_DataGridView1.Columns.Clear();
+            tabWeb_Bitmaps.ForEach(b => b.Dispose());
             tabWeb_Bitmaps.Clear();
             RiskLinks.web.Clear();
             LinearGradientBrush linGrGreen = new LinearGradientBrush(this.ClientRectangle, Color.LimeGreen, Color.LimeGreen, LinearGradientMode.ForwardDiagonal);
             LinearGradientBrush linGrMint = new LinearGradientBrush(this.ClientRectangle, Color.PaleGreen, Color.DarkGreen, LinearGradientMode.ForwardDiagonal);
             LinearGradientBrush linGrML = new LinearGradientBrush(this.ClientRectangle, Color.DarkSlateBlue, Color.White, LinearGradientMode.Vertical);
             Brush fillWhite = Brushes.Gray;
+            Font fontYear = new Font("Veranda", 11, FontStyle.Bold);
+            Font fontMonth = new Font("Veranda", 12, FontStyle.Bold);
+            Font fontStar = new Font("Veranda", 32, FontStyle.Bold);
 
             tabWeb_DataGridView1.ColumnHeadersVisible = false;
             tabWeb_DataGridView1.RowHeadersVisible = false;
@@ -958,11 +962,11 @@ namespace JalmeNix
                 // are left out for spans over 1857 days, where they would crowd together.
                 if (d1.Year > d2.Year)
                 {
-                    g2.DrawString(d1.Year.ToString(), new Font("Veranda", 11, FontStyle.Bold),
+                    g2.DrawString(d1.Year.ToString(), fontYear,
                         Brushes.White, new Point(x, 0));
                 }
                 else if (!threeYears)
-                    g2.DrawString(d1.ToString("MMM"), new Font("Veranda", 12, FontStyle.Bold),
+                    g2.DrawString(d1.ToString("MMM"), fontMonth,
                         Brushes.White, new Point(x, 0));
 
                 g2.Dispose();
@@ -1073,12 +1077,12 @@ namespace JalmeNix
                 if (x1 >= tabWeb_DataGridView1.Columns[1].Width - 14)      // Make asterisk span 14 pixels total
                 {
 
-                    g5.DrawString("*", new Font("Veranda", 32, FontStyle.Bold), fillWhite, new Point(x1 - 25, -5));
+                    g5.DrawString("*", fontStar, fillWhite, new Point(x1 - 25, -5));
                     g5.Dispose();
                 }
                 else
                 {
-                    g5.DrawString("*", new Font("Veranda", 32, FontStyle.Bold), fillWhite, new Point(x1 - 5, -5));
+                    g5.DrawString("*", fontStar, fillWhite, new Point(x1 - 5, -5));
                     g5.Dispose();
                 }
 
@@ -1101,6 +1105,9 @@ namespace JalmeNix
             linGrGreen.Dispose();
             linGrMint.Dispose();
             linGrML.Dispose();
+            fontYear.Dispose();
+            fontMonth.Dispose();
+            fontStar.Dispose();
         }
         /// <summary>
         /// Adds to RiskScore.scoreRiskyDomains without resetting it. Each site adds 999 or 99 for
