@@ -607,12 +607,17 @@ namespace JalmeNix
                 for (int c = 0; c < 3; c++)
                 {
                     int i = r * 3 + c;
+                    if (bitmaps[i] != null)
+                        bitmaps[i].Dispose();
                     bitmaps[i] = new Bitmap(56, 42);
                     using (Graphics g = Graphics.FromImage(bitmaps[i]))
                     {
                         g.Clear(bandColors[Math.Min(2, Math.Max(0, (2 - r) + c - 1))]);
                         if (2 - r == dataBand && c == riskBand)
-                            g.DrawString("*", new Font("Verdana", 20, FontStyle.Bold), Brushes.Black, new Point(16, 4));
+                        {
+                            using (Font star = new Font("Verdana", 20, FontStyle.Bold))
+                                g.DrawString("*", star, Brushes.Black, new Point(16, 4));
+                        }
                     }
                     row[c] = bitmaps[i];
                 }
