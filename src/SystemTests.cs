@@ -543,9 +543,8 @@ namespace JalmeNix
         /// </summary>
         private static string CopyOf(string file)
         {
-            string copy = SysParms.applicationDataFilePath() + "JalmeNixBrowserCopy";
-            File.Copy(file, copy, true);
-            return copy;
+            File.Copy(file, Globals.tempFile, true);
+            return Globals.tempFile;
         }
 
         private static void ReadIEFiles(string dir, List<string> list)
