@@ -265,27 +265,27 @@ namespace JalmeNix
             {
                 using (var w = new WebClient())
                 {
-                    var json = w.DownloadString(WebPages.statsGet);
+                    var answer = w.DownloadString(WebPages.statsGet);
 
-                    var SerializedObject = new System.Collections.Generic.List<int>();
+                    var averages = new System.Collections.Generic.List<int>();
 
-                    foreach (var val in json.Split(','))
+                    foreach (var val in answer.Split(','))
                     {
                         int i;
                         if (Int32.TryParse(val, out i))
-                            SerializedObject.Add(i);
+                            averages.Add(i);
                     }
 
-                    if (SerializedObject.Count == 8)
+                    if (averages.Count == 8)
                     {
-                        Risk.countSystemDomainsAvg = SerializedObject[0];
-                        Risk.countriskyDomainsAvg = SerializedObject[1];
-                        RiskScore.scoreOverallAvg = SerializedObject[2];
-                        RiskScore.scorePCRisksAvg = SerializedObject[3];
-                        RiskScore.scorePCDataAvg = SerializedObject[4];
-                        RiskScore.scoreInetRisksAvg = SerializedObject[5];
-                        RiskScore.scoreInetDataAvg = SerializedObject[6];
-                        RiskScore.scoreriskyDomainsAvg = SerializedObject[7];
+                        Risk.countSystemDomainsAvg = averages[0];
+                        Risk.countRiskyDomainsAvg = averages[1];
+                        RiskScore.scoreOverallAvg = averages[2];
+                        RiskScore.scorePCRisksAvg = averages[3];
+                        RiskScore.scorePCDataAvg = averages[4];
+                        RiskScore.scoreInetRisksAvg = averages[5];
+                        RiskScore.scoreInetDataAvg = averages[6];
+                        RiskScore.scoreRiskyDomainsAvg = averages[7];
 
                         RiskScore.scoreGreen = RiskScore.scoreOverallAvg / 3;
                         RiskScore.scoreYellow = (RiskScore.scoreGreen * 2);
@@ -306,20 +306,20 @@ namespace JalmeNix
             {
                 using (var w = new WebClient())
                 {
-                    var json = w.DownloadString(WebPages.statsGet);
+                    var answer = w.DownloadString(WebPages.statsGet);
 
-                    var SerializedObject = new System.Collections.Generic.List<int>();
+                    var averages = new System.Collections.Generic.List<int>();
 
-                    foreach (var val in json.Split(','))
+                    foreach (var val in answer.Split(','))
                     {
                         int i;
                         if (Int32.TryParse(val, out i))
-                            SerializedObject.Add(i);
+                            averages.Add(i);
                     }
 
-                    if (SerializedObject.Count == 8)
+                    if (averages.Count == 8)
                     {
-                        RiskScore.scoreOverallAvg = SerializedObject[2];
+                        RiskScore.scoreOverallAvg = averages[2];
                         RiskScore.scoreGreen = RiskScore.scoreOverallAvg / 3;
                         RiskScore.scoreYellow = (RiskScore.scoreGreen * 2);
                     }

@@ -794,7 +794,7 @@ namespace JalmeNix {
             this.tabScan_buttonHelp.TabIndex = 7;
             this.tabScan_buttonHelp.Text = "Help";
             this.tabScan_buttonHelp.UseVisualStyleBackColor = true;
-            this.tabScan_buttonHelp.Click += new System.EventHandler(this.TabScan_buttonHelp_Click);
+            this.tabScan_buttonHelp.Click += new System.EventHandler(this.tabScan_buttonHelp_Click);
             // 
             // tabScan_buttonExit
             // 
@@ -804,7 +804,7 @@ namespace JalmeNix {
             this.tabScan_buttonExit.TabIndex = 8;
             this.tabScan_buttonExit.Text = "Exit";
             this.tabScan_buttonExit.UseVisualStyleBackColor = true;
-            this.tabScan_buttonExit.Click += new System.EventHandler(this.TabScan_buttonExit_Click);
+            this.tabScan_buttonExit.Click += new System.EventHandler(this.tabScan_buttonExit_Click);
             // 
             // tabScan_labelCopyright
             // 

@@ -178,7 +178,7 @@ namespace JalmeNix
                 ProgramState.message = "Removing duplicate website names from the list.\r\n"; ;
                 bgw.ReportProgress(ProgramState.percentTime, ProgramState.message);
                 Globals.tempDomains.Clear();
-                Globals.tempDomains = UrlTests.RemoveDupLicateURLs(Globals.allDomains);
+                Globals.tempDomains = UrlTests.RemoveDuplicateURLs(Globals.allDomains);
                 Globals.allDomains.Clear();
                 Globals.allDomains.AddRange(Globals.tempDomains);
                 Globals.outputText.Append("Total unique urls: " + Globals.allDomains.Count + "\r\n");
@@ -396,7 +396,7 @@ namespace JalmeNix
                 }
             }
         }
-        private void TabScan_buttonExit_Click(object sender, EventArgs e)
+        private void tabScan_buttonExit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
@@ -406,7 +406,7 @@ namespace JalmeNix
             tabControl1.SelectedIndex = 1;
         }
 
-        private void TabScan_buttonHelp_Click(object sender, EventArgs e)
+        private void tabScan_buttonHelp_Click(object sender, EventArgs e)
         {
             MessageBox.Show(ProgramText.tabScan_buttonHelp);
         }
@@ -743,9 +743,9 @@ namespace JalmeNix
             if (log.Contains("Catch: GetWebScores"))
                 return;
             tabStats_textBoxVisitedAvg.Text = Risk.countSystemDomainsAvg.ToString();
-            tabStats_textBoxMatchAvg.Text = Risk.countriskyDomainsAvg.ToString();
+            tabStats_textBoxMatchAvg.Text = Risk.countRiskyDomainsAvg.ToString();
             tabStats_textBoxOverallAvg.Text = RiskScore.scoreOverallAvg.ToString();
-            tabStats_textBoxSurfAvg.Text = RiskScore.scoreriskyDomainsAvg.ToString();
+            tabStats_textBoxSurfAvg.Text = RiskScore.scoreRiskyDomainsAvg.ToString();
             tabStats_textBoxInetAvg.Text = RiskScore.scoreInetRisksAvg.ToString();
             tabStats_textBoxInetDataAvg.Text = RiskScore.scoreInetDataAvg.ToString();
             tabStats_textBoxPCAvg.Text = RiskScore.scorePCRisksAvg.ToString();
@@ -850,12 +850,12 @@ namespace JalmeNix
             DateTime d1;
             DateTime d2;
             double dblDatePixel;
-            int LineDays;
+            int lineMonths;
             TimeSpan ts;
             int x1;
-            int x2;
+            int barWidth;
             int x = 0;
-            int y1;
+            int barStart;
             int y = 0;
             bool threeYears = false;
 
@@ -870,7 +870,7 @@ namespace JalmeNix
             LinearGradientBrush linGrGreen = new LinearGradientBrush(this.ClientRectangle, Color.LimeGreen, Color.LimeGreen, LinearGradientMode.ForwardDiagonal);
             LinearGradientBrush linGrMint = new LinearGradientBrush(this.ClientRectangle, Color.PaleGreen, Color.DarkGreen, LinearGradientMode.ForwardDiagonal);
             LinearGradientBrush linGrML = new LinearGradientBrush(this.ClientRectangle, Color.DarkSlateBlue, Color.White, LinearGradientMode.Vertical);
-            Brush fillWhite = Brushes.Gray;
+            Brush starBrush = Brushes.Gray;
             Font fontYear = new Font("Veranda", 11, FontStyle.Bold);
             Font fontMonth = new Font("Veranda", 12, FontStyle.Bold);
             Font fontStar = new Font("Veranda", 32, FontStyle.Bold);
@@ -942,19 +942,18 @@ namespace JalmeNix
             dblDatePixel = (double)tabWeb_DataGridView1.Columns[1].Width / ts.TotalDays;
             if (threeYears)
             {
-                // The result is used as a step in months between header labels, not days. For
-                // example, 2.12 px per day gives a step of 4 months, or 8 months when threeYears
-                // is set.
-                LineDays = (int)dblDatePixel + 6;
+                // The step in months between header labels. For example, 2.12 px per day gives
+                // a step of 4 months, or 8 months when threeYears is set.
+                lineMonths = (int)dblDatePixel + 6;
             }
             else
             {
-                LineDays = (int)dblDatePixel + 2;
+                lineMonths = (int)dblDatePixel + 2;
             }
 
             x = 0;
             d1 = Risk.gridDateLast;
-            d2 = Risk.gridDateLast.AddMonths(-LineDays);
+            d2 = Risk.gridDateLast.AddMonths(-lineMonths);
             ts = d2 - d1;
             // Labels are placed from the right edge leftward. ts is negative here, so x shrinks by
             // one step's width on each pass. 52 px leaves room for the last label.
@@ -975,8 +974,8 @@ namespace JalmeNix
                         Brushes.White, new Point(x, 0));
 
                 g2.Dispose();
-                d1 = d1.AddMonths(-LineDays);
-                d2 = d2.AddMonths(-LineDays);
+                d1 = d1.AddMonths(-lineMonths);
+                d2 = d2.AddMonths(-lineMonths);
                 ts = d2 - d1;
                 x += (int)(ts.TotalDays * dblDatePixel);
 
@@ -1000,10 +999,10 @@ namespace JalmeNix
 
             if (Risk.countRiskyDomains == 0)
             {
-                Graphics ex = Graphics.FromImage(tabWeb_Bitmaps[1]);
-                ex.DrawString("We did not find any risky websites you have visited in our database.",
+                Graphics g3 = Graphics.FromImage(tabWeb_Bitmaps[1]);
+                g3.DrawString("We did not find any risky websites you have visited in our database.",
                     new Font("Veranda", 12, FontStyle.Bold), Brushes.DarkBlue, new Point(40, 0));
-                ex.Dispose();
+                g3.Dispose();
                 tabWeb_DataGridView1.Rows.Add(new object[] { "", tabWeb_Bitmaps[1] });
             }
 
@@ -1013,7 +1012,7 @@ namespace JalmeNix
 
                 ii = i + 1;
                 String[] waRisk = Globals.riskyDomains[i].Split(',');
-                string temp = waRisk.GetValue(1).ToString();
+                string site = waRisk.GetValue(1).ToString();
                 bool category1 = false;
 
                 DateTime ldt;
@@ -1030,17 +1029,17 @@ namespace JalmeNix
                 DateTime.TryParseExact(waRisk.GetValue(4).ToString(), "yyyyMMdd",
                     System.Globalization.CultureInfo.CurrentCulture,
                     System.Globalization.DateTimeStyles.None, out ldlp);
-                // x1 is the visit date, y1 is the start of the listed period and x2 is the width
-                // of the period, all in pixels from gridDateFirst. The bar runs from lds to 15
-                // days past ldlp, so even a one-day period shows.
+                // x1 is the visit date, barStart is the start of the listed period and barWidth
+                // is the width of the period, all in pixels from gridDateFirst. The bar runs from
+                // lds to 15 days past ldlp, so even a one-day period shows.
                 ts = ldt - Risk.gridDateFirst;
                 x1 = (int)(ts.TotalDays * dblDatePixel); // Center of the Asterisk
 
                 ts = lds - Risk.gridDateFirst;
-                y1 = (int)(ts.TotalDays * dblDatePixel);
+                barStart = (int)(ts.TotalDays * dblDatePixel);
 
                 ts = ldlp.AddDays(15) - lds;
-                x2 = (int)(ts.TotalDays * dblDatePixel);
+                barWidth = (int)(ts.TotalDays * dblDatePixel);
 
                 if (waRisk.GetValue(0).ToString() == "1")
                 {
@@ -1050,7 +1049,7 @@ namespace JalmeNix
 
                 // Create the graphic for the row
                 Graphics g5 = Graphics.FromImage(tabWeb_Bitmaps[ii]);
-                g5.FillRectangle(linGrML, y1, y, x2, tabWeb_DataGridView1.RowTemplate.Height);
+                g5.FillRectangle(linGrML, barStart, y, barWidth, tabWeb_DataGridView1.RowTemplate.Height);
 
                 // The colour follows the same rule as TallyWebScore. A category "1" site visited
                 // inside its listed period is red, and outside it yellow. Other sites are gold
@@ -1059,22 +1058,22 @@ namespace JalmeNix
                 {
                     if (ldt >= lds && ldt <= ldlp)
                     {
-                        fillWhite = Brushes.Red;
+                        starBrush = Brushes.Red;
                     }
                     else
                     {
-                        fillWhite = Brushes.Yellow;
+                        starBrush = Brushes.Yellow;
                     }
                 }
                 else
                 {
                     if (ldt >= lds && ldt <= ldlp)
                     {
-                        fillWhite = Brushes.Gold;
+                        starBrush = Brushes.Gold;
                     }
                     else
                     {
-                        fillWhite = Brushes.White;
+                        starBrush = Brushes.White;
                     }
                 }
                 // Near the right edge the asterisk is shifted 25 px left instead of 5 px, so it
@@ -1082,22 +1081,22 @@ namespace JalmeNix
                 if (x1 >= tabWeb_DataGridView1.Columns[1].Width - 14)      // Make asterisk span 14 pixels total
                 {
 
-                    g5.DrawString("*", fontStar, fillWhite, new Point(x1 - 25, -5));
+                    g5.DrawString("*", fontStar, starBrush, new Point(x1 - 25, -5));
                     g5.Dispose();
                 }
                 else
                 {
-                    g5.DrawString("*", fontStar, fillWhite, new Point(x1 - 5, -5));
+                    g5.DrawString("*", fontStar, starBrush, new Point(x1 - 5, -5));
                     g5.Dispose();
                 }
 
                 // Put bitmap in the grid but do not list unpaid site names
                 if (Globals.validDBLicense)
                 {
-                    tabWeb_DataGridView1.Rows.Add(new object[] { temp, tabWeb_Bitmaps[ii] });
+                    tabWeb_DataGridView1.Rows.Add(new object[] { site, tabWeb_Bitmaps[ii] });
                     // Each listed site gets a Google Safe Browsing diagnostic link built from its
                     // name.
-                    RiskLinks.web.Add("http://www.google.com/safebrowsing/diagnostic?site=" + temp);
+                    RiskLinks.web.Add("http://www.google.com/safebrowsing/diagnostic?site=" + site);
                 }
                 else
                 {

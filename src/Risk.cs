@@ -22,7 +22,7 @@ namespace JalmeNix
         public static int countScanTests            = 0;
         public static int countSystemDomainsAvg     = 0;
         public static long countDBDomainsAvg     = 0;
-        public static int countriskyDomainsAvg      = 0;
+        public static int countRiskyDomainsAvg      = 0;
         public static int countScanTestsAvg         = 0;
     }
 }

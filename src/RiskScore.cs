@@ -137,7 +137,7 @@ namespace JalmeNix
         };
 
         // score variables for display and exported to global
-        public static int scoreriskyDomainsAvg = 0;
+        public static int scoreRiskyDomainsAvg = 0;
         /// <summary>
         /// Averages shown beside the user's own scores; all start at 0.
         /// </summary>

@@ -211,12 +211,12 @@ namespace JalmeNix
 				int nBlocks = BytesToInt(buff) * BLOCK_SIZE;
 
 				buff = ReadData(fs, 8, curRecOffset + 8, out numRead);
-				long webkitTime = WindowsTimeToUnix(buff);
+				long modifiedTime = WindowsTimeToUnix(buff);
 				// A time that cannot be converted leaves the property at DateTime.MinValue instead
 				// of dropping the record.
 				try
 				{
-					DateTime dt = ConvertFromUnixTimestamp(webkitTime);
+					DateTime dt = ConvertFromUnixTimestamp(modifiedTime);
 					DateTime dt_u = dt.ToUniversalTime();
 					entry.LastModifiedTime = dt_u;
 				}
@@ -551,9 +551,9 @@ namespace JalmeNix
 			try
 			{
 				// mode=ro is passed in the connection string for Chrome only.
-				SQLiteConnection m_dbConnection = new SQLiteConnection("data source = " + fileName + ";mode=ro");
-				SQLiteCommand sqlCommand = new SQLiteCommand("SELECT url, last_visit_time FROM urls", m_dbConnection);
-				m_dbConnection.Open();
+				SQLiteConnection dbConnection = new SQLiteConnection("data source = " + fileName + ";mode=ro");
+				SQLiteCommand sqlCommand = new SQLiteCommand("SELECT url, last_visit_time FROM urls", dbConnection);
+				dbConnection.Open();
 
 				try
 				{
@@ -584,7 +584,7 @@ namespace JalmeNix
 				{
 					Globals.outputText.Append("Catch: ReadChromeHistory: " + ex.Message + "\r\n");
 				}
-				m_dbConnection.Close();
+				dbConnection.Close();
 			}
 			catch (Exception ex)
 			{
@@ -603,11 +603,11 @@ namespace JalmeNix
 		{
 			try
 			{
-				SQLiteConnection m_dbConnection = new SQLiteConnection("data source = " + fileName);
+				SQLiteConnection dbConnection = new SQLiteConnection("data source = " + fileName);
 				// SQLite converts microseconds to "yyyy-MM-dd HH:mm:ss" UTC text, which is then
 				// parsed back below.
-				SQLiteCommand sqlCommand = new SQLiteCommand("SELECT datetime(moz_historyvisits.visit_date/1000000,'unixepoch'), moz_places.url FROM moz_places, moz_historyvisits WHERE moz_places.id = moz_historyvisits.place_id", m_dbConnection);
-				m_dbConnection.Open();
+				SQLiteCommand sqlCommand = new SQLiteCommand("SELECT datetime(moz_historyvisits.visit_date/1000000,'unixepoch'), moz_places.url FROM moz_places, moz_historyvisits WHERE moz_places.id = moz_historyvisits.place_id", dbConnection);
+				dbConnection.Open();
 
 				try
 				{
@@ -643,7 +643,7 @@ namespace JalmeNix
 				{
 					Globals.outputText.Append("Catch: ReadFirefoxHistory: " + ex.Message + "\r\n");
 				}
-				m_dbConnection.Close();
+				dbConnection.Close();
 			}
 			catch (Exception ex)
 			{
@@ -875,7 +875,7 @@ namespace JalmeNix
 		/// </summary>
 		/// <param name="allUrls">List of urls</param>
 		/// <returns>List of urls without the duplicate entries</returns>
-		public static List<string> RemoveDupLicateURLs(List<string> allUrls)
+		public static List<string> RemoveDuplicateURLs(List<string> allUrls)
 		{
 			try
 			{
@@ -1055,25 +1055,25 @@ namespace JalmeNix
 				int i = 0;
 				Risk.gridDateFirst = Risk.domainDateFirst;
 				Risk.gridDateLast = Risk.domainDateLast;
-				bool Found;
+				bool found;
 				DateTime cDate, lDate;
-				bool b;
+				bool isOriginal;
 				string active = "0";
-				bool bgwCancel = false;
+				bool dbError = false;
 				foreach (var g in Globals.allDomainGuids)
 				{
 					// flag for match, first, last, found bad, riskscore
-					SQLTasks.ReadDBGuid(g, out Found, out cDate, out lDate, out b, out bgwCancel);
-					if (bgwCancel)
+					SQLTasks.ReadDBGuid(g, out found, out cDate, out lDate, out isOriginal, out dbError);
+					if (dbError)
 						return;
-					if (Found)
+					if (found)
 					{
 						active = "0";
 						Array myInfos = Globals.allDomains[i].Split(',');
 						string s = myInfos.GetValue(0).ToString();
 						// A row is active only when the database flag is set and the entry's third
 						// field is "1".
-						if (b && myInfos.GetValue(2).ToString() == "1") // tainted and whitelist, then mark active
+						if (isOriginal && myInfos.GetValue(2).ToString() == "1") // tainted and whitelist, then mark active
 						{
 							active = "1";
 						}
