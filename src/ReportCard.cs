@@ -169,13 +169,13 @@ namespace JalmeNix
                 Globals.allDomains.AddRange(Globals.tempDomains);
 
                 ProgramState.percentTime++;
-                ProgramState.message = "Sorting All websites found on the PC.\r\n"; ;
+                ProgramState.message = "Sorting All websites found on the PC.\r\n";
                 bgw.ReportProgress(ProgramState.percentTime, ProgramState.message);
                 Globals.allDomains.Sort();
                 Globals.outputText.Append("Total urls identified: " + Globals.allDomains.Count + "\r\n");
 
                 ProgramState.percentTime++;
-                ProgramState.message = "Removing duplicate website names from the list.\r\n"; ;
+                ProgramState.message = "Removing duplicate website names from the list.\r\n";
                 bgw.ReportProgress(ProgramState.percentTime, ProgramState.message);
                 Globals.tempDomains.Clear();
                 Globals.tempDomains = UrlTests.RemoveDuplicateURLs(Globals.allDomains);
@@ -911,7 +911,7 @@ namespace JalmeNix
                 tabWeb_panelKey.Location = new Point(tabWeb_panelKey.Location.X, 90 + Globals.riskyDomains.Count * 20);
             }
 
-            Risk.countSystemDomains = Globals.allDomains.Count();
+            Risk.countSystemDomains = Globals.allDomains.Count;
             ts = Risk.gridDateLast - Risk.gridDateFirst;
             if (ts.TotalDays > 1857)
             {
@@ -939,7 +939,7 @@ namespace JalmeNix
 
             // Pixels per day across the 772-pixel graph column. For example, a 365-day span gives
             // 772 / 365 ≈ 2.12 px per day.
-            dblDatePixel = (double)tabWeb_DataGridView1.Columns[1].Width / ts.TotalDays;
+            dblDatePixel = tabWeb_DataGridView1.Columns[1].Width / ts.TotalDays;
             if (threeYears)
             {
                 // The step in months between header labels. For example, 2.12 px per day gives
@@ -1011,22 +1011,22 @@ namespace JalmeNix
             {
 
                 ii = i + 1;
-                String[] waRisk = Globals.riskyDomains[i].Split(',');
-                string site = waRisk.GetValue(1).ToString();
+                String[] fields = Globals.riskyDomains[i].Split(',');
+                string site = fields[1];
                 bool category1 = false;
 
                 DateTime ldt;
                 // If the date does not parse, TryParseExact leaves the value at DateTime.MinValue.
                 // That places the mark far left of gridDateFirst.
-                DateTime.TryParseExact(waRisk.GetValue(2).ToString(), "yyyyMMdd",
+                DateTime.TryParseExact(fields[2], "yyyyMMdd",
                     System.Globalization.CultureInfo.CurrentCulture,
                     System.Globalization.DateTimeStyles.None, out ldt);
                 DateTime lds;
-                DateTime.TryParseExact(waRisk.GetValue(3).ToString(), "yyyyMMdd",
+                DateTime.TryParseExact(fields[3], "yyyyMMdd",
                     System.Globalization.CultureInfo.CurrentCulture,
                     System.Globalization.DateTimeStyles.None, out lds);
                 DateTime ldlp;
-                DateTime.TryParseExact(waRisk.GetValue(4).ToString(), "yyyyMMdd",
+                DateTime.TryParseExact(fields[4], "yyyyMMdd",
                     System.Globalization.CultureInfo.CurrentCulture,
                     System.Globalization.DateTimeStyles.None, out ldlp);
                 // x1 is the visit date, barStart is the start of the listed period and barWidth
@@ -1041,7 +1041,7 @@ namespace JalmeNix
                 ts = ldlp.AddDays(15) - lds;
                 barWidth = (int)(ts.TotalDays * dblDatePixel);
 
-                if (waRisk.GetValue(0).ToString() == "1")
+                if (fields[0] == "1")
                 {
                     category1 = true;
                 }
@@ -1127,22 +1127,22 @@ namespace JalmeNix
                 DateTime ldlp;
                 for (int i = 0; i < Globals.riskyDomains.Count; i++)
                 {
-                    String[] waRisk = Globals.riskyDomains[i].Split(',');
+                    String[] fields = Globals.riskyDomains[i].Split(',');
                     bool category1 = false;
 
-                    DateTime.TryParseExact(waRisk.GetValue(2).ToString(), "yyyyMMdd",
+                    DateTime.TryParseExact(fields[2], "yyyyMMdd",
                         System.Globalization.CultureInfo.CurrentCulture,
                         System.Globalization.DateTimeStyles.None, out ldt);
 
-                    DateTime.TryParseExact(waRisk.GetValue(3).ToString(), "yyyyMMdd",
+                    DateTime.TryParseExact(fields[3], "yyyyMMdd",
                         System.Globalization.CultureInfo.CurrentCulture,
                         System.Globalization.DateTimeStyles.None, out lds);
 
-                    DateTime.TryParseExact(waRisk.GetValue(4).ToString(), "yyyyMMdd",
+                    DateTime.TryParseExact(fields[4], "yyyyMMdd",
                         System.Globalization.CultureInfo.CurrentCulture,
                         System.Globalization.DateTimeStyles.None, out ldlp);
 
-                    if (waRisk.GetValue(0).ToString() == "1")
+                    if (fields[0] == "1")
                     {
                         category1 = true;
                     }

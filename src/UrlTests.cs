@@ -170,7 +170,7 @@ namespace JalmeNix
 				// number of blocks to read:
 				int numRead = 0;
 				byte[] buff = ReadData(fs, 4, curRecOffset + 4, out numRead);
-				int nBlocks = BytesToInt(buff) * 128;
+				int nBlocks = BytesToInt(buff) * BLOCK_SIZE;
 
 				// The buffer holds blocks*128+1 chars; a URL running longer than the record
 				// throws, and the record is then skipped.
@@ -216,9 +216,7 @@ namespace JalmeNix
 				// of dropping the record.
 				try
 				{
-					DateTime dt = ConvertFromUnixTimestamp(modifiedTime);
-					DateTime dt_u = dt.ToUniversalTime();
-					entry.LastModifiedTime = dt_u;
+					entry.LastModifiedTime = ConvertFromUnixTimestamp(modifiedTime).ToUniversalTime();
 				}
 				catch
 				{
@@ -228,9 +226,7 @@ namespace JalmeNix
 				long loggedTime = WindowsTimeToUnix(buff);
 				try
 				{
-					DateTime dt = ConvertFromUnixTimestamp(loggedTime);
-					DateTime dt_u = dt.ToUniversalTime();
-					entry.LastAccessTime = dt_u;
+					entry.LastAccessTime = ConvertFromUnixTimestamp(loggedTime).ToUniversalTime();
 				}
 				catch
 				{
@@ -431,8 +427,7 @@ namespace JalmeNix
 			windowsTimeCalc -= 11644473600;
 
 			// unix time:
-			long unixTime = (long)windowsTimeCalc;
-			return unixTime;
+			return (long)windowsTimeCalc;
 		}
 
 		/// <summary>
@@ -562,14 +557,14 @@ namespace JalmeNix
 					{
 						try
 						{
-							string mystring = SystemTests.GetRegexFromString(regExMask, sqliteDatareader["url"].ToString());
-							if (mystring != null)
+							string domain = SystemTests.GetRegexFromString(regExMask, sqliteDatareader["url"].ToString());
+							if (domain != null)
 							{
 								// Chrome's last_visit_time is in microseconds, so it is divided by
 								// 1,000,000 to get the seconds added to Globals.epochChrome.
 								long chromeDate = (long)sqliteDatareader["last_visit_time"] / 1000000;
 								DateTime dt = Globals.epochChrome.AddSeconds(chromeDate).ToUniversalTime();
-								Globals.allDomains.Add(mystring + "," + dt.ToString("yyyyMMdd") + ",1");
+								Globals.allDomains.Add(domain + "," + dt.ToString("yyyyMMdd") + ",1");
 								Globals.chromeDomainCounter++;
 							}
 						}
@@ -616,13 +611,13 @@ namespace JalmeNix
 					{
 						try
 						{
-							string mystring = SystemTests.GetRegexFromString(regExMask, sqliteDatareader[1].ToString());
-							if (mystring != null)
+							string domain = SystemTests.GetRegexFromString(regExMask, sqliteDatareader[1].ToString());
+							if (domain != null)
 							{
 								DateTime dt;
 								if (DateTime.TryParseExact(sqliteDatareader[0].ToString(), "yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out dt))
 								{
-									Globals.allDomains.Add(mystring + "," + dt.ToUniversalTime().ToString("yyyyMMdd") + ",1");
+									Globals.allDomains.Add(domain + "," + dt.ToUniversalTime().ToString("yyyyMMdd") + ",1");
 									Globals.firefoxHistoryDomainCounter++;
 								}
 								else
@@ -658,8 +653,8 @@ namespace JalmeNix
 		/// <param name="fileCreationDate">Creation date of the cache file</param>
 		public static void ReadFirefoxCacheFile(string fileName, DateTime fileCreationDate)
 		{
-			string s = "HTTP:http://([-A-Za-z0-9\\.]+[\\.][-A-Za-z0-9]+)[/]";
-			string s2 = @"^Last-Modified:\s(?<DateOnly>[a-zA-Z]{3}[\,]\s[0-9]{2}\s[a-zA-Z]{3}\s[0-9]{4}\s\d\d:\d\d:\d\d\s[A-Z]{3})";
+			string hostRegex = "HTTP:http://([-A-Za-z0-9\\.]+[\\.][-A-Za-z0-9]+)[/]";
+			string lastModifiedRegex = @"^Last-Modified:\s(?<DateOnly>[a-zA-Z]{3}[\,]\s[0-9]{2}\s[a-zA-Z]{3}\s[0-9]{4}\s\d\d:\d\d:\d\d\s[A-Z]{3})";
 
 			string line;
 			bool findLastModified = false;
@@ -679,20 +674,20 @@ namespace JalmeNix
 						ProgramState.percentTime++;
 						ReportCard.bgw.ReportProgress(ProgramState.percentTime);
 					}
-					string mystring = SystemTests.GetRegexFromString(s, line.ToString());
-					if (mystring != null)
+					string host = SystemTests.GetRegexFromString(hostRegex, line);
+					if (host != null)
 					{
 						findLastModified = true;
-						domain = mystring;
+						domain = host;
 					}
 					else
 					{
-						string mystring2 = SystemTests.GetRegexFromString(s2, line.ToString());
-						if (mystring2 != null)
+						string lastModified = SystemTests.GetRegexFromString(lastModifiedRegex, line);
+						if (lastModified != null)
 						{
 							if (findLastModified)
 							{
-								if (DateTime.TryParse(mystring2, out cacheDate))
+								if (DateTime.TryParse(lastModified, out cacheDate))
 								{
 									// Dates earlier than the cache file's creation are raised to
 									// that creation date.
@@ -706,7 +701,7 @@ namespace JalmeNix
 								}
 								else
 								{
-									Globals.outputText.Append("Catch: ReadFirefoxCacheFile: Unable to TryParse cacheDate: " + mystring2.ToString() + "\r\n");
+									Globals.outputText.Append("Catch: ReadFirefoxCacheFile: Unable to TryParse cacheDate: " + lastModified + "\r\n");
 									findLastModified = false;
 								}
 							}
@@ -763,12 +758,12 @@ namespace JalmeNix
 							{
 								try
 								{
-									string mystring = SystemTests.GetRegexFromString(regExMask, line.ToString());
+									string url = SystemTests.GetRegexFromString(regExMask, line);
 
-									if (mystring != null)
+									if (url != null)
 									{
 										// found a url, save all
-										urlList.Add(mystring);
+										urlList.Add(url);
 									}
 								}
 
@@ -832,12 +827,12 @@ namespace JalmeNix
 							{
 								try
 								{
-									string mystring = SystemTests.GetRegexFromString(regExMask, line.ToString());
+									string url = SystemTests.GetRegexFromString(regExMask, line);
 
-									if (mystring != null)
+									if (url != null)
 									{
 										// found a url, save all
-										urlList.Add(mystring);
+										urlList.Add(url);
 									}
 								}
 
@@ -911,43 +906,43 @@ namespace JalmeNix
 			{
 				List<string> domainsWithSubDomains = new List<string>();
 				string riskScore = "0"; // add a risk score, 0 or 1 for white/blacklist, sub domains only
-				string myregexString_Ip = @"([0-9]+[\.][0-9]+[\.][0-9]+[\.][0-9]+)";
+				string ipRegex = @"([0-9]+[\.][0-9]+[\.][0-9]+[\.][0-9]+)";
 				foreach (var dom in allDomains)
 				{
-					Array myDomains = dom.Split(',');
+					string[] fields = dom.Split(',');
 
 					// Calculate the earliest date and latest date. Used in display screen
-					SetRiskDomainDates(myDomains.GetValue(1).ToString());
+					SetRiskDomainDates(fields[1]);
 
 					// count the domains one level, two levels deep and three levels deep
 					// need first level covered for IP addresses
 					try
 					{
-						string mystringIP = SystemTests.GetRegexFromString(myregexString_Ip, dom);
-						if (mystringIP == null)
+						string ip = SystemTests.GetRegexFromString(ipRegex, dom);
+						if (ip == null)
 						{
-							Array temp1 = myDomains.GetValue(0).ToString().Split('.');
-							Array.Reverse(temp1);
+							string[] labels = fields[0].Split('.');
+							Array.Reverse(labels);
 
 							// for counting the sub sub domains only: count only three deep max
-							if (temp1.Length > 4)
+							if (labels.Length > 4)
 							{
-								domainsWithSubDomains.Add(temp1.GetValue(3) + "." + temp1.GetValue(2) + "." + temp1.GetValue(1) + "." + temp1.GetValue(0) + "," + myDomains.GetValue(1).ToString() + "," + riskScore);
-								domainsWithSubDomains.Add(temp1.GetValue(2) + "." + temp1.GetValue(1) + "." + temp1.GetValue(0) + "," + myDomains.GetValue(1).ToString() + "," + riskScore);
-								domainsWithSubDomains.Add(temp1.GetValue(1) + "." + temp1.GetValue(0) + "," + myDomains.GetValue(1).ToString() + "," + riskScore);
+								domainsWithSubDomains.Add(labels[3] + "." + labels[2] + "." + labels[1] + "." + labels[0] + "," + fields[1] + "," + riskScore);
+								domainsWithSubDomains.Add(labels[2] + "." + labels[1] + "." + labels[0] + "," + fields[1] + "," + riskScore);
+								domainsWithSubDomains.Add(labels[1] + "." + labels[0] + "," + fields[1] + "," + riskScore);
 							}
 
 							// for counting sub domains: count only two deep
-							else if (temp1.Length == 4)
+							else if (labels.Length == 4)
 							{
-								domainsWithSubDomains.Add(temp1.GetValue(2) + "." + temp1.GetValue(1) + "." + temp1.GetValue(0) + "," + myDomains.GetValue(1).ToString() + "," + riskScore);
-								domainsWithSubDomains.Add(temp1.GetValue(1) + "." + temp1.GetValue(0) + "," + myDomains.GetValue(1).ToString() + "," + riskScore);
+								domainsWithSubDomains.Add(labels[2] + "." + labels[1] + "." + labels[0] + "," + fields[1] + "," + riskScore);
+								domainsWithSubDomains.Add(labels[1] + "." + labels[0] + "," + fields[1] + "," + riskScore);
 							}
 
 							// for counting root domains: only count root domains
-							else if (temp1.Length == 3)
+							else if (labels.Length == 3)
 							{
-								domainsWithSubDomains.Add(temp1.GetValue(1) + "." + temp1.GetValue(0) + "," + myDomains.GetValue(1).ToString() + "," + riskScore);
+								domainsWithSubDomains.Add(labels[1] + "." + labels[0] + "," + fields[1] + "," + riskScore);
 							}
 						}
 					}
@@ -1008,16 +1003,14 @@ namespace JalmeNix
 		{
 			try
 			{
-				List<Guid> list1 = new List<Guid>();
+				List<Guid> guids = new List<Guid>();
 				foreach (var dom in domains)
 				{
-					object[] mydomains = new object[3];
-					mydomains = dom.Split(',');
-					string d = mydomains[0] + "DOMAIN_HASH_SALT_PLACEHOLDER";
-					Guid myguid = GetGuid(d);
-					list1.Add(myguid);
+					string[] fields = dom.Split(',');
+					string d = fields[0] + "DOMAIN_HASH_SALT_PLACEHOLDER";
+					guids.Add(GetGuid(d));
 				}
-				return list1;
+				return guids;
 			}
 			catch (Exception ex)
 			{
@@ -1040,8 +1033,7 @@ namespace JalmeNix
 			byte[] hash = md5.ComputeHash(domainBytes);
 			// The 16-byte MD5 becomes the GUID bytes directly, so the same salted domain always
 			// gives the same GUID.
-			Guid myGuid = new Guid(hash);
-			return myGuid;
+			return new Guid(hash);
 		}
 
 		/// <summary>
@@ -1069,16 +1061,16 @@ namespace JalmeNix
 					if (found)
 					{
 						active = "0";
-						Array myInfos = Globals.allDomains[i].Split(',');
-						string s = myInfos.GetValue(0).ToString();
+						string[] fields = Globals.allDomains[i].Split(',');
+						string domain = fields[0];
 						// A row is active only when the database flag is set and the entry's third
 						// field is "1".
-						if (isOriginal && myInfos.GetValue(2).ToString() == "1") // tainted and whitelist, then mark active
+						if (isOriginal && fields[2] == "1") // tainted and whitelist, then mark active
 						{
 							active = "1";
 						}
 						// The row format is active,domain,seen date,first date,last date.
-						Globals.riskyDomains.Add(active + "," + s + "," + myInfos.GetValue(1) + "," + cDate.ToString("yyyyMMdd") + "," + lDate.ToString("yyyyMMdd"));
+						Globals.riskyDomains.Add(active + "," + domain + "," + fields[1] + "," + cDate.ToString("yyyyMMdd") + "," + lDate.ToString("yyyyMMdd"));
 
 						// check for earliest and latest domain dates
 						if (cDate < Risk.gridDateFirst)
