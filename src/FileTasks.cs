@@ -71,7 +71,7 @@ namespace JalmeNix
                     reverseDir = (fi.DirectoryName.Split('\\'));
                     Array.Reverse(reverseDir);
                     Regex rDir = new Regex(dirMask);
-                    Match mDir = rDir.Match(reverseDir.GetValue(0).ToString());
+                    Match mDir = rDir.Match(reverseDir[0]);
                     if (mDir.Success)
                     {
                         fileList.Add(fi.FullName);

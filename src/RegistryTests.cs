@@ -101,7 +101,7 @@ namespace JalmeNix
                 key = Registry.ClassesRoot.OpenSubKey(@"HTTP\shell\open\command", false);
 
                 //trim off quotes
-                browser = key.GetValue(null).ToString().ToLower().Replace("" + '\"' + "", "");
+                browser = key.GetValue(null).ToString().ToLower().Replace("\"", "");
                 if (!browser.EndsWith("exe") && browser.Contains(".exe"))
                     //get rid of everything after the ".exe"
                     browser = browser.Substring(0, browser.LastIndexOf(".exe") + 4);
@@ -133,7 +133,7 @@ namespace JalmeNix
                 key = Registry.LocalMachine.OpenSubKey(@"Security\\Policy\\PolAdtEv", false);
 
                 //trim off quotes
-                browser = key.GetValue(null).ToString().ToLower().Replace("" + '\"' + "", "");
+                browser = key.GetValue(null).ToString().ToLower().Replace("\"", "");
                 if (!browser.EndsWith("exe") && browser.Contains(".exe"))
                 {
                     //get rid of everything after the ".exe"

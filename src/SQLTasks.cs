@@ -149,8 +149,7 @@ namespace JalmeNix
                 using (SQLiteConnection cn = new SQLiteConnection("data source = " + Globals.db8DFile + ";"))
                 {
                     cn.Open();
-                    SQLiteCommand SQLCommand = new SQLiteCommand();
-                    using (SQLCommand = new SQLiteCommand("SELECT VersionNum FROM Version WHERE ID='1'", cn))
+                    using (SQLiteCommand SQLCommand = new SQLiteCommand("SELECT VersionNum FROM Version WHERE ID='1'", cn))
                     {
                         using (SQLiteDataReader SQLReader = SQLCommand.ExecuteReader())
                         {
@@ -236,9 +235,7 @@ namespace JalmeNix
                     using (SQLiteConnection cn = new SQLiteConnection("data source = " + Globals.dbStatFile + ";"))
                     {
                         cn.Open();
-                        SQLiteCommand SQLCommand = new SQLiteCommand { };
-                        SQLCommand = new SQLiteCommand("SELECT ID, StatDate, SO FROM Data", cn);
-                        SQLCommand.Connection = cn;
+                        SQLiteCommand SQLCommand = new SQLiteCommand("SELECT ID, StatDate, SO FROM Data", cn);
                         using (SQLiteDataReader SQLReader = SQLCommand.ExecuteReader())
                         {
                             while (SQLReader.Read())
@@ -279,9 +276,7 @@ namespace JalmeNix
                 using (SQLiteConnection cn = new SQLiteConnection("data source = " + Globals.dbStatFile + ";"))
                 {
                     cn.Open();
-                    SQLiteCommand SQLCommand = new SQLiteCommand { };
-                    SQLCommand = new SQLiteCommand("CREATE TABLE [Data]([ID] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, [StatDate] DATE DEFAULT CURRENT_DATE NOT NULL, [SO] INTEGER DEFAULT '0' NOT NULL)", cn);
-                    SQLCommand.Connection = cn;
+                    SQLiteCommand SQLCommand = new SQLiteCommand("CREATE TABLE [Data]([ID] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT, [StatDate] DATE DEFAULT CURRENT_DATE NOT NULL, [SO] INTEGER DEFAULT '0' NOT NULL)", cn);
                     SQLCommand.ExecuteNonQuery();
                     cn.Close();
                 }
@@ -289,9 +284,7 @@ namespace JalmeNix
                 using (SQLiteConnection cn = new SQLiteConnection("data source = " + Globals.dbStatFile + ";"))
                 {
                     cn.Open();
-                    SQLiteCommand SQLCommand = new SQLiteCommand { };
-                    SQLCommand = new SQLiteCommand("INSERT INTO Data (StatDate, SO) VALUES (CURRENT_DATE, '0')", cn);
-                    SQLCommand.Connection = cn;
+                    SQLiteCommand SQLCommand = new SQLiteCommand("INSERT INTO Data (StatDate, SO) VALUES (CURRENT_DATE, '0')", cn);
 
                     // Exactly 20 placeholder rows are created, with IDs 1 to 20 and score 0.
                     // WriteStatHistoryDB only updates rows by ID and never inserts, and
@@ -353,7 +346,7 @@ namespace JalmeNix
                     newStatDates.Add(DateTime.Today);
                     // A score of 0 cannot be told apart from a placeholder, so it disappears on
                     // the next read.
-                    newStatScores.Add(Convert.ToInt64(RiskScore.scoreOverall));
+                    newStatScores.Add(RiskScore.scoreOverall);
 
 
                     for (int i = 0; i < newStatDates.Count; i++)
@@ -393,9 +386,7 @@ namespace JalmeNix
                 using (SQLiteConnection cn = new SQLiteConnection("data source = " + Globals.dbStatFile + ";"))
                 {
                     cn.Open();
-                    SQLiteCommand SQLCommand = new SQLiteCommand { };
-                    SQLCommand = new SQLiteCommand("SELECT StatDate, SO FROM Data", cn);
-                    SQLCommand.Connection = cn;
+                    SQLiteCommand SQLCommand = new SQLiteCommand("SELECT StatDate, SO FROM Data", cn);
                     using (SQLiteDataReader SQLReader = SQLCommand.ExecuteReader())
                     {
                         Globals.statDates.Clear();
@@ -435,9 +426,7 @@ namespace JalmeNix
                 using (SQLiteConnection cn = new SQLiteConnection("data source = " + Globals.db8DFile + ";"))
                 {
                     cn.Open();
-                    SQLiteCommand SQLCommand = new SQLiteCommand { };
-                    SQLCommand = new SQLiteCommand("SELECT AdobeReader, AdobeFlash, Chrome, Firefox, IE, Java FROM AppVersions WHERE ID='1'", cn);
-                    SQLCommand.Connection = cn;
+                    SQLiteCommand SQLCommand = new SQLiteCommand("SELECT AdobeReader, AdobeFlash, Chrome, Firefox, IE, Java FROM AppVersions WHERE ID='1'", cn);
 
                     using (SQLiteDataReader SQLReader = SQLCommand.ExecuteReader())
                     {

@@ -53,7 +53,6 @@ namespace Website
         // AppVersions(ID, AdobeReader, AdobeFlash, Chrome, Firefox, IE, Java).
         static void BuildDatabase()
         {
-            DateTime epochDB = new DateTime(2000, 4, 20, 0, 0, 0, 0);
             File.Delete(dbFile);
             SQLiteConnection.CreateFile(dbFile);
             using (SQLiteConnection cn = new SQLiteConnection("data source = " + dbFile))
@@ -71,8 +70,8 @@ namespace Website
                     if (line.Trim() == "" || line.StartsWith("#"))
                         continue;
                     Guid g = JalmeNix.UrlTests.HashDomainsToGuid(new List<string> { f[0].Trim() })[0];
-                    long es = (long)(DateTime.Parse(f[1]) - epochDB).TotalSeconds;
-                    long ee = (long)(DateTime.Parse(f[2]) - epochDB).TotalSeconds;
+                    long es = (long)(DateTime.Parse(f[1]) - JalmeNix.Globals.epochDB).TotalSeconds;
+                    long ee = (long)(DateTime.Parse(f[2]) - JalmeNix.Globals.epochDB).TotalSeconds;
                     Execute(cn, "INSERT INTO Data (g, es, ee, io) VALUES (@g, @es, @ee, @io)", "@g", g, "@es", es, "@ee", ee, "@io", f[3].Trim() == "1");
                 }
 
