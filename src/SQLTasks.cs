@@ -181,10 +181,10 @@ namespace JalmeNix
         {
             try
             {
-                using (WebClient WCDBVersion = new WebClient())
+                using (WebClient w = new WebClient())
                 {
-                    string downloadedDBVersion = WCDBVersion.DownloadString(WebPages.dbVersion);
-                    WCDBVersion.Dispose();
+                    string downloadedDBVersion = w.DownloadString(WebPages.dbVersion);
+                    w.Dispose();
                     int testval;
                     if (Int32.TryParse(downloadedDBVersion, out testval))
                     {
@@ -204,9 +204,9 @@ namespace JalmeNix
         {
             try
             {
-                using (WebClient WCDBVersion = new WebClient())
+                using (WebClient w = new WebClient())
                 {
-                    WCDBVersion.DownloadFile(WebPages.db8DFile, Globals.db8DFile);
+                    w.DownloadFile(WebPages.db8DFile, Globals.db8DFile);
                     // The local version is read again so that dbVersionLocal matches the file that
                     // was just downloaded.
                     GetLocalDBVersion();
